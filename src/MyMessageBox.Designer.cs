@@ -211,11 +211,13 @@ namespace dravoro
             this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
+            this.KeyPreview = true;
             this.Name = "MyMessageBox";
             this.ShowDrawIcon = false;
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "MyMessageBox";
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.mBtnOK_KeyDown);
             this.TitleColor = System.Drawing.Color.FromArgb(((int)(((byte)(49)))), ((int)(((byte)(135)))), ((int)(((byte)(215)))));
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.mPictureDis)).EndInit();

@@ -1,0 +1,184 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static dravoro.Tests.TestSupport;
+
+namespace dravoro.Tests
+{
+    /// <summary>Issue 2: the connection window, the main window's menu and the message box.</summary>
+    public class StartTests
+    {
+        /// <summary>Runs the action and closes the main window the connection form opens.</summary>
+        private static string ConnectAndCloseMainForm(UsbConnectForm connect, Action action)
+        {
+            string status = null;
+            bool opened = false;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                MainForm main = Application.OpenForms.OfType<MainForm>().FirstOrDefault(f => f.Modal);
+                if (main != null && main.Visible)
+                {
+                    opened = true;
+                    status = Get<Label>(connect, "mLabStatus").Text;
+                    main.Close();
+                }
+            };
+            timer.Start();
+            action();
+            PumpUntil(() => opened);
+            timer.Stop();
+            return status;
+        }
+
+        [Fact]
+        public void Connect_scans_and_opens_the_main_window()
+        {
+            UsbConnectForm connect = new UsbConnectForm();
+            connect.Show();
+            Assert.Equal("dravoro", connect.Text);
+            string status = ConnectAndCloseMainForm(connect, () => Call(connect, "mBtnConDevice_MouseUp", connect, LeftClick));
+            Assert.Equal("连接设备成功", status);
+            Assert.Equal(0, UsbHidHelper.USBHidInitCommunicate());
+        }
+
+        [Fact]
+        public void Stop_during_a_scan_stops_it()
+        {
+            UsbConnectForm connect = new UsbConnectForm();
+            connect.Show();
+            Call(connect, "mBtnConDevice_MouseUp", connect, LeftClick);
+            Call(connect, "mBtnConDevice_MouseUp", connect, LeftClick);
+            Label status = Get<Label>(connect, "mLabStatus");
+            PumpUntil(() => status.Text == "停止扫描");
+            Assert.DoesNotContain(Application.OpenForms.OfType<MainForm>(), f => f.Modal);
+            connect.Close();
+            // The reader restarted by the scan answers again a moment later.
+            PumpUntil(() => UsbHidHelper.USBHidInitCommunicate() == 0, 3000);
+        }
+
+        [Fact]
+        public void Enter_main_window_opens_it_without_connecting()
+        {
+            UsbHidHelper.USBHidExitCommunicate();
+            UsbConnectForm connect = new UsbConnectForm();
+            connect.Show();
+            ConnectAndCloseMainForm(connect, () => Call(connect, "mLabJumpMainForm_MouseDown", connect, LeftClick));
+            UsbHidHelper.USBHidInitCommunicate();
+        }
+
+        [Fact]
+        public void Every_menu_entry_opens_its_page()
+        {
+            MainForm main = new MainForm();
+            main.Show();
+            Panel sub = Get<Panel>(main, "mSubPanel");
+            var entries = new[] {
+                Tuple.Create("mLabBtnCreateConfigerCard", typeof(DeviceOperForm)),
+                Tuple.Create("mLabBtnParameters", typeof(WorkParametersForm)),
+                Tuple.Create("mLabSecurityParameters", typeof(FormUI.SecurityParametersForm)),
+                Tuple.Create("lab_Psam", typeof(PsamForm)),
+                Tuple.Create("lab_TypeAApdu", typeof(TypeAApduForm)),
+                Tuple.Create("mLabBtnCreateUserCard", typeof(CardForm)),
+                Tuple.Create("mLabUserCardIssue", typeof(UserCardForm)),
+                Tuple.Create("lab_CfgCard", typeof(CfgCardForm)),
+                Tuple.Create("mLabBtnUpgradeReader", typeof(UpgradeForm)),
+                Tuple.Create("mLabBtnAbout", typeof(AboutForm)) };
+            foreach (var entry in entries)
+            {
+                Label label = Get<Label>(main, entry.Item1);
+                Assert.True(label.Visible, entry.Item1);
+                Call(main, "mLabBtnPersonalMan_MouseDown", label, LeftClick);
+                Assert.IsType(entry.Item2, sub.Controls.Cast<Control>().Single());
+            }
+            Assert.Contains("dravoro", AllTexts(sub));
+            Assert.Contains("版本：" + Application.ProductVersion, AllTexts(sub));
+
+            Call(main, "mLabBtnPersonalMan_MouseDown", Get<Label>(main, "lab_TypeAApdu"), LeftClick);
+            ListBox commands = Get<ListBox>(sub.Controls[0], "lst_Commands");
+            Assert.Contains(ApduCommandHelper.mGetRandom, commands.Items.Cast<string>());
+            commands.SelectedItem = ApduCommandHelper.mGetRandom;
+            Assert.Equal(ApduCommandHelper.mGetRandom, Get<Control>(sub.Controls[0], "txt_Apdu_Cmd").Text);
+            main.Close();
+        }
+
+        [Fact]
+        public void Section_headers_collapse_and_expand_their_entries()
+        {
+            MainForm main = new MainForm();
+            main.Show();
+            foreach (var section in new[] {
+                Tuple.Create("mPBtnSystem_MouseUp", "mSystemPanel"),
+                Tuple.Create("mPBtnMangeCard_MouseUp", "mMangePanel"),
+                Tuple.Create("mPBtnHelp_MouseUp", "mHelperPanel") })
+            {
+                Panel panel = Get<Panel>(main, section.Item2);
+                Call(main, section.Item1, main, LeftClick);
+                Assert.False(panel.Visible);
+                Call(main, section.Item1, main, LeftClick);
+                Assert.True(panel.Visible);
+            }
+            main.Close();
+        }
+
+        [Fact]
+        public void Config_type_0_hides_the_administrator_entries()
+        {
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config.json");
+            string saved = File.ReadAllText(path);
+            try
+            {
+                File.WriteAllText(path, saved.Replace("\"CfgType\": 1", "\"CfgType\": 0"));
+                MainForm main = new MainForm();
+                main.Show();
+                foreach (string hidden in new[] { "mLabSecurityParameters", "lab_Psam", "lab_TypeAApdu", "mLabBtnCreateUserCard" })
+                {
+                    Assert.False(Get<Label>(main, hidden).Visible, hidden);
+                }
+                Assert.True(Get<Label>(main, "mLabBtnCreateConfigerCard").Visible);
+                Assert.True(Get<Label>(main, "mLabUserCardIssue").Visible);
+                Assert.False(Static.GlobalValue.mIsAdmin);
+                main.Close();
+            }
+            finally
+            {
+                File.WriteAllText(path, saved);
+            }
+            MainForm admin = new MainForm();
+            admin.Show();
+            Assert.True(Static.GlobalValue.mIsAdmin);
+            admin.Close();
+        }
+
+        [Fact]
+        public void Message_box_closes_with_its_button_Enter_and_Escape()
+        {
+            DeviceOperForm page = new DeviceOperForm(new MainForm());
+            var closers = new Action<MyMessageBox>[] {
+                box => Call(Get<Control>(box, "mBtnOK"), "OnMouseUp", LeftClick),
+                box => Call(box, "OnKeyDown", new KeyEventArgs(Keys.Enter)),
+                box => Call(box, "OnKeyDown", new KeyEventArgs(Keys.Escape)) };
+            foreach (Action<MyMessageBox> close in closers)
+            {
+                string message = null;
+                Timer timer = new Timer { Interval = 50 };
+                timer.Tick += delegate
+                {
+                    MyMessageBox box = Application.OpenForms.OfType<MyMessageBox>().FirstOrDefault(f => f.Visible);
+                    if (box != null)
+                    {
+                        timer.Stop();
+                        message = Get<Label>(box, "mLabelMessage").Text;
+                        close(box);
+                    }
+                };
+                timer.Start();
+                // 设置 with an empty serial number box warns and returns once the box is closed.
+                Click(page, "mBtnSetSerilaNum_MouseUp");
+                Assert.False(string.IsNullOrEmpty(message));
+            }
+        }
+    }
+}
