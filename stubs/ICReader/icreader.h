@@ -19,4 +19,7 @@ extern int g_connected;
 /* Every call but the link itself answers DEVICE_ERROR_NO_CONNECT while not connected. */
 #define REQUIRE_CONNECTED() do { if (!g_connected) return DEVICE_ERROR_NO_CONNECT; } while (0)
 
+/* Two-key 3DES in ECB mode on one 8-byte block (OpenSSL's libcrypto); encrypt 1 or 0. */
+void des3_block(const unsigned char key[16], const unsigned char in[8], unsigned char out[8], int encrypt);
+
 #endif
