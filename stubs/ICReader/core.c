@@ -48,3 +48,50 @@ int Logcat(const char *logcat)
     fprintf(stderr, "%s\n", logcat);
     return DEVICE_ERROR_OK;
 }
+
+/* 0 plain, 1 cipher communication. */
+static unsigned char s_comm_mode = 0;
+/* 0 the reader is driven by the program (read/write), else it works on its own. */
+static unsigned char s_work_mode = 0;
+
+int ExchangeRandom(unsigned char addr, unsigned char mode)
+{
+    (void)addr;
+    REQUIRE_CONNECTED();
+    if (mode > 1)
+        return DEVICE_ERROR_FAIL;
+    s_comm_mode = mode;
+    return DEVICE_ERROR_OK;
+}
+
+int EnterPlainModeForUpgrade(void)
+{
+    REQUIRE_CONNECTED();
+    s_comm_mode = 0;
+    return DEVICE_ERROR_OK;
+}
+
+int SetWorkmode(unsigned char addr, unsigned char mode)
+{
+    (void)addr;
+    REQUIRE_CONNECTED();
+    s_work_mode = mode;
+    return DEVICE_ERROR_OK;
+}
+
+int GetWorkmode(unsigned char addr, unsigned char *mode)
+{
+    (void)addr;
+    REQUIRE_CONNECTED();
+    *mode = s_work_mode;
+    return DEVICE_ERROR_OK;
+}
+
+int ControlBuzzerTest(unsigned char addr, unsigned char time, unsigned char count)
+{
+    (void)addr;
+    (void)time;
+    (void)count;
+    REQUIRE_CONNECTED();
+    return DEVICE_ERROR_OK;
+}

@@ -6,8 +6,8 @@
 #include "icreader.h"
 
 static const unsigned char s_atr_master[] = { 0x3B, 0x6C, 0x00, 0x00, 0x86, 0x38, 0x4D, 0x41, 0x53, 0x54, 0x45, 0x52, 0x90, 0x00 };
-/* The PSAM card's file system is built (ED A2 at the end); the 5 bytes before the last two
-   but one are the card's diversification data that HDPsamHelper copies. */
+/* The PSAM card's file system is built (ED A2 at the end); HDPsamHelper copies the 5 bytes
+   that start seven from the end. */
 static const unsigned char s_atr_psam[] = { 0x3B, 0x6C, 0x00, 0x00, 0x86, 0x38, 0x11, 0x22, 0x33, 0x44, 0x55, 0x00, 0xED, 0xA2 };
 
 int PsamCpuResetSlot(unsigned char addr, unsigned char slot, unsigned char *atr, unsigned char *atrLen, unsigned char maxLen)
