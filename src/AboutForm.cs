@@ -13,7 +13,7 @@ namespace dravoro
         {
             InitializeComponent();
             mLabName.Text = Resources.mStrName;
-            mLabVersion.Text = "版本：" + Application.ProductVersion;
+            mLabVersion.Text = "版本：" + GetType().Assembly.GetName().Version.ToString(3);
         }
     }
 }

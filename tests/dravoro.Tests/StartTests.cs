@@ -94,7 +94,7 @@ namespace dravoro.Tests
                 Assert.IsType(entry.Item2, sub.Controls.Cast<Control>().Single());
             }
             Assert.Contains("dravoro", AllTexts(sub));
-            Assert.Contains("版本：" + Application.ProductVersion, AllTexts(sub));
+            Assert.Contains("版本：1.0.0", AllTexts(sub));
 
             Call(main, "mLabBtnPersonalMan_MouseDown", Get<Label>(main, "lab_TypeAApdu"), LeftClick);
             ListBox commands = Get<ListBox>(sub.Controls[0], "lst_Commands");
