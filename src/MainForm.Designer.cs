@@ -45,6 +45,7 @@ namespace dravoro
             this.mMangePanel = new System.Windows.Forms.Panel();
             this.lab_CfgCard = new System.Windows.Forms.Label();
             this.mLabUserCardIssue = new System.Windows.Forms.Label();
+            this.mLabSecurityCard = new System.Windows.Forms.Label();
             this.mLabBtnCreateUserCard = new System.Windows.Forms.Label();
             this.panel7 = new System.Windows.Forms.Panel();
             this.label8 = new System.Windows.Forms.Label();
@@ -161,7 +162,7 @@ namespace dravoro
             this.panel4.Controls.Add(this.panel5);
             this.panel4.Location = new System.Drawing.Point(-2, 3);
             this.panel4.Name = "panel4";
-            this.panel4.Size = new System.Drawing.Size(243, 542);
+            this.panel4.Size = new System.Drawing.Size(243, 577);
             this.panel4.TabIndex = 3;
             // 
             // mHelperPanel
@@ -169,7 +170,7 @@ namespace dravoro
             this.mHelperPanel.Controls.Add(this.mLabBtnAbout);
             this.mHelperPanel.Controls.Add(this.mLabBtnUpgradeReader);
             this.mHelperPanel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.mHelperPanel.Location = new System.Drawing.Point(0, 451);
+            this.mHelperPanel.Location = new System.Drawing.Point(0, 486);
             this.mHelperPanel.Name = "mHelperPanel";
             this.mHelperPanel.Size = new System.Drawing.Size(243, 89);
             this.mHelperPanel.TabIndex = 5;
@@ -210,7 +211,7 @@ namespace dravoro
             this.mPBtnHelp.Controls.Add(this.pictureBox2);
             this.mPBtnHelp.Controls.Add(this.mPHelpe);
             this.mPBtnHelp.Dock = System.Windows.Forms.DockStyle.Top;
-            this.mPBtnHelp.Location = new System.Drawing.Point(0, 406);
+            this.mPBtnHelp.Location = new System.Drawing.Point(0, 441);
             this.mPBtnHelp.Name = "mPBtnHelp";
             this.mPBtnHelp.Size = new System.Drawing.Size(243, 45);
             this.mPBtnHelp.TabIndex = 4;
@@ -256,18 +257,19 @@ namespace dravoro
             // 
             this.mMangePanel.Controls.Add(this.lab_CfgCard);
             this.mMangePanel.Controls.Add(this.mLabUserCardIssue);
+            this.mMangePanel.Controls.Add(this.mLabSecurityCard);
             this.mMangePanel.Controls.Add(this.mLabBtnCreateUserCard);
             this.mMangePanel.Dock = System.Windows.Forms.DockStyle.Top;
             this.mMangePanel.Location = new System.Drawing.Point(0, 282);
             this.mMangePanel.Name = "mMangePanel";
-            this.mMangePanel.Size = new System.Drawing.Size(243, 124);
+            this.mMangePanel.Size = new System.Drawing.Size(243, 159);
             this.mMangePanel.TabIndex = 3;
             // 
             // lab_CfgCard
             // 
             this.lab_CfgCard.Dock = System.Windows.Forms.DockStyle.Top;
             this.lab_CfgCard.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lab_CfgCard.Location = new System.Drawing.Point(0, 70);
+            this.lab_CfgCard.Location = new System.Drawing.Point(0, 105);
             this.lab_CfgCard.Name = "lab_CfgCard";
             this.lab_CfgCard.Padding = new System.Windows.Forms.Padding(58, 0, 0, 0);
             this.lab_CfgCard.Size = new System.Drawing.Size(243, 35);
@@ -282,7 +284,7 @@ namespace dravoro
             // 
             this.mLabUserCardIssue.Dock = System.Windows.Forms.DockStyle.Top;
             this.mLabUserCardIssue.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.mLabUserCardIssue.Location = new System.Drawing.Point(0, 35);
+            this.mLabUserCardIssue.Location = new System.Drawing.Point(0, 70);
             this.mLabUserCardIssue.Name = "mLabUserCardIssue";
             this.mLabUserCardIssue.Padding = new System.Windows.Forms.Padding(58, 0, 0, 0);
             this.mLabUserCardIssue.Size = new System.Drawing.Size(243, 35);
@@ -292,6 +294,21 @@ namespace dravoro
             this.mLabUserCardIssue.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseDown);
             this.mLabUserCardIssue.MouseLeave += new System.EventHandler(this.mLabBtnPersonalMan_MouseLeave);
             this.mLabUserCardIssue.MouseMove += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseMove);
+            // 
+            // mLabSecurityCard
+            // 
+            this.mLabSecurityCard.Dock = System.Windows.Forms.DockStyle.Top;
+            this.mLabSecurityCard.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.mLabSecurityCard.Location = new System.Drawing.Point(0, 35);
+            this.mLabSecurityCard.Name = "mLabSecurityCard";
+            this.mLabSecurityCard.Padding = new System.Windows.Forms.Padding(58, 0, 0, 0);
+            this.mLabSecurityCard.Size = new System.Drawing.Size(243, 35);
+            this.mLabSecurityCard.TabIndex = 34;
+            this.mLabSecurityCard.Text = "安全标签读写";
+            this.mLabSecurityCard.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.mLabSecurityCard.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseDown);
+            this.mLabSecurityCard.MouseLeave += new System.EventHandler(this.mLabBtnPersonalMan_MouseLeave);
+            this.mLabSecurityCard.MouseMove += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseMove);
             // 
             // mLabBtnCreateUserCard
             // 
@@ -609,6 +626,7 @@ namespace dravoro
         private System.Windows.Forms.PictureBox mPHelpe;
         private System.Windows.Forms.Label mLabBtnAbout;
         private System.Windows.Forms.Label mLabUserCardIssue;
+        private System.Windows.Forms.Label mLabSecurityCard;
         private System.Windows.Forms.Label mLabSecurityParameters;
         private System.Windows.Forms.Label lab_CfgCard;
         private System.Windows.Forms.Label lab_TypeAApdu;

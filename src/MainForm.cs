@@ -204,6 +204,7 @@ namespace dravoro
                     // sections below move up.
                     mSystemPanel.Height = buttonH * 2;
                     mLabBtnCreateUserCard.Visible = false;
+                    mLabSecurityCard.Visible = false;
                     // 用户卡发卡 and 配置卡发卡 are the two rows left here.
                     mMangePanel.Height = buttonH * 2;
                 }
@@ -339,6 +340,9 @@ namespace dravoro
             mLabUserCardIssue.ForeColor = Color.DimGray;
             mLabUserCardIssue.Font = new Font(mLabUserCardIssue.Font, FontStyle.Regular);
 
+            mLabSecurityCard.ForeColor = Color.DimGray;
+            mLabSecurityCard.Font = new Font(mLabSecurityCard.Font, FontStyle.Regular);
+
             mLabSecurityParameters.ForeColor = Color.DimGray;
             mLabSecurityParameters.Font = new Font(mLabSecurityParameters.Font, FontStyle.Regular);
 
@@ -394,6 +398,12 @@ namespace dravoro
                 label.ForeColor = Color.Black;
                 mLabUserCardIssue.Font = new Font(mLabUserCardIssue.Font, FontStyle.Bold);
                 ShowUserCardForm();
+            }
+            else if (mLabSecurityCard == label) // 安全标签读写
+            {
+                label.ForeColor = Color.Black;
+                mLabSecurityCard.Font = new Font(mLabSecurityCard.Font, FontStyle.Bold);
+                ShowSecurityCardForm();
             }
             else if (mLabSecurityParameters == label) // 安全参数-秘钥
             {

@@ -126,7 +126,7 @@ namespace dravoro
             }
             else
             {
-                ShowMessage(0, Utils.ByteArrayToString(pBlockInfo, 0x09, 4));
+                ShowMessage(0, Utils.ByteArrayToString(pBlockInfo, 0, 4));
                 WriteLogcat("读取数据成功", 0);
             }
             lock (mLockObject)
