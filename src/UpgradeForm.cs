@@ -84,7 +84,7 @@ namespace dravoro
             // including ".HEX", is read as BIN.
             if (Path.GetExtension((string)filePath).Substring(1, Path.GetExtension((string)filePath).Length - 1).Equals(("hex")))
             {
-                if (ParseHexFiletoBin((string)filePath))
+                if (!ParseHexFiletoBin((string)filePath))
                 {
                     MessageBox.Show("解析Hex文件错误 ！");
                     return;
@@ -449,7 +449,7 @@ namespace dravoro
                     case 0x01:   //结束段
                         bEndofFile = true;//程序读完
                         fileStreamHex.Close();
-                        return false;
+                        break;
                     case 0x02:   //扩展段，后16字节地址0000，要左移4位
                         addrFlag = 02;
                         extendData = HexStringtoDec(charData, 9, 4);
