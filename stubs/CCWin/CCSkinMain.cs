@@ -17,5 +17,20 @@ namespace CCWin
 
         /// <summary>Colour of the title text.</summary>
         public Color TitleColor { get; set; } = Color.Black;
+
+        /// <summary>
+        /// The skin draws the whole window itself, so the system adds no frame or title bar and
+        /// the client area is the designed size.
+        /// </summary>
+        protected override CreateParams CreateParams
+        {
+            get
+            {
+                CreateParams cp = base.CreateParams;
+                cp.Style &= ~(0x00C00000 | 0x00040000); // WS_CAPTION, WS_THICKFRAME
+                cp.ExStyle &= ~0x00000001;              // WS_EX_DLGMODALFRAME
+                return cp;
+            }
+        }
     }
 }
