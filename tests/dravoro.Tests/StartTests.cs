@@ -152,31 +152,53 @@ namespace dravoro.Tests
             admin.Close();
         }
 
+        /// <summary>Delivers a key press to the box's focused button as the message loop does.</summary>
+        private static void PressKey(MyMessageBox box, Keys key)
+        {
+            Control button = Get<Control>(box, "mBtnOK");
+            Message m = Message.Create(button.Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)key, IntPtr.Zero);
+            if (!button.PreProcessMessage(ref m))
+            {
+                Call(button, "WndProc", m);
+            }
+        }
+
         [Fact]
         public void Message_box_closes_with_its_button_Enter_and_Escape()
         {
             DeviceOperForm page = new DeviceOperForm(new MainForm());
             var closers = new Action<MyMessageBox>[] {
                 box => Call(Get<Control>(box, "mBtnOK"), "OnMouseUp", LeftClick),
-                box => Call(box, "OnKeyDown", new KeyEventArgs(Keys.Enter)),
-                box => Call(box, "OnKeyDown", new KeyEventArgs(Keys.Escape)) };
+                box => PressKey(box, Keys.Enter),
+                box => PressKey(box, Keys.Escape) };
             foreach (Action<MyMessageBox> close in closers)
             {
                 string message = null;
+                int ticksOpen = 0;
                 Timer timer = new Timer { Interval = 50 };
                 timer.Tick += delegate
                 {
                     MyMessageBox box = Application.OpenForms.OfType<MyMessageBox>().FirstOrDefault(f => f.Visible);
-                    if (box != null)
+                    if (box == null)
                     {
-                        timer.Stop();
+                        return;
+                    }
+                    if (ticksOpen++ == 0)
+                    {
                         message = Get<Label>(box, "mLabelMessage").Text;
                         close(box);
+                    }
+                    else if (ticksOpen > 20)
+                    {
+                        // Still open a second later: the key did not close it.
+                        message = null;
+                        box.Close();
                     }
                 };
                 timer.Start();
                 // 设置 with an empty serial number box warns and returns once the box is closed.
                 Click(page, "mBtnSetSerilaNum_MouseUp");
+                timer.Stop();
                 Assert.False(string.IsNullOrEmpty(message));
             }
         }
