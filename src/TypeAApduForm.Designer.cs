@@ -84,6 +84,7 @@ namespace dravoro
             this.btn_Apdu.Name = "btn_Apdu";
             this.btn_Apdu.Size = new System.Drawing.Size(120, 28);
             this.btn_Apdu.TabIndex = 4;
+            this.btn_Apdu.ForeColor = System.Drawing.Color.White;
             this.btn_Apdu.Text = "发送";
             this.btn_Apdu.UseVisualStyleBackColor = true;
             this.btn_Apdu.Click += new System.EventHandler(this.btn_Apdu_Click);

@@ -47,6 +47,7 @@ namespace dravoro.FormUI
             this.mBtnOK.Name = "mBtnOK";
             this.mBtnOK.Size = new System.Drawing.Size(100, 30);
             this.mBtnOK.TabIndex = 2;
+            this.mBtnOK.ForeColor = System.Drawing.Color.White;
             this.mBtnOK.Text = "确定";
             // 
             // mBtnCancel
@@ -56,6 +57,7 @@ namespace dravoro.FormUI
             this.mBtnCancel.Name = "mBtnCancel";
             this.mBtnCancel.Size = new System.Drawing.Size(100, 30);
             this.mBtnCancel.TabIndex = 3;
+            this.mBtnCancel.ForeColor = System.Drawing.Color.White;
             this.mBtnCancel.Text = "取消";
             // 
             // InputUserKeyForm
