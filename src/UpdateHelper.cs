@@ -8,7 +8,6 @@ namespace dravoro
     /// </summary>
     public class UpdateHelper
     {
-        public const int DEVICE_ERROR_OK = 0;
         public const int DEVICE_ERROR_TIMEOUT = -13;
 
         private const string DLL = "ICReader.dll";

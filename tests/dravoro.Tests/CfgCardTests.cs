@@ -27,8 +27,7 @@ namespace dravoro.Tests
             UsbHidHelper.USBHidInitCommunicate();
             UsbHidHelper.ResetConfigCard();
             mMain.Show();
-            Call(mMain, "mLabBtnPersonalMan_MouseDown", Get<Label>(mMain, "lab_CfgCard"), LeftClick);
-            mPage = Get<CfgCardForm>(mMain, "mCfgCardForm");
+            mPage = OpenPage<CfgCardForm>(mMain, "lab_CfgCard");
             mStatus = Get<Label>(mMain, "mLabStatus");
         }
 

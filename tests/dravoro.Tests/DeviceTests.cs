@@ -26,31 +26,14 @@ namespace dravoro.Tests
             mMain.Close();
         }
 
-        /// <summary>Opens a page through its menu entry, as a user does.</summary>
-        private T Open<T>(string entry) where T : Form
-        {
-            Call(mMain, "mLabBtnPersonalMan_MouseDown", Get<Label>(mMain, entry), LeftClick);
-            return (T)Get<Panel>(mMain, "mSubPanel").Controls[0];
-        }
-
         private DeviceOperForm Device()
         {
-            return Open<DeviceOperForm>("mLabBtnCreateConfigerCard");
+            return OpenPage<DeviceOperForm>(mMain, "mLabBtnCreateConfigerCard");
         }
 
         private string Status
         {
             get { return Get<Label>(mMain, "mLabStatus").Text; }
-        }
-
-        private static string Text(object page, string box)
-        {
-            return Get<Control>(page, box).Text;
-        }
-
-        private static void Type(object page, string box, string text)
-        {
-            Get<Control>(page, box).Text = text;
         }
 
         [Fact]
@@ -71,7 +54,7 @@ namespace dravoro.Tests
             DeviceOperForm page = Device();
             foreach (string serial in new[] { "0123456789ABCDEF", "FEDCBA9876543210" })
             {
-                Type(page, "mTextSetSerialNumber", serial);
+                SetText(page, "mTextSetSerialNumber", serial);
                 Click(page, "mBtnSetSerilaNum_MouseUp");
                 Assert.Equal("设置器件序列号成功", Status);
                 Click(page, "mBtnGetSerilaNum_MouseUp");
@@ -83,11 +66,11 @@ namespace dravoro.Tests
         public void Serial_number_empty_or_not_16_characters_is_refused_and_not_sent()
         {
             DeviceOperForm page = Device();
-            Type(page, "mTextSetSerialNumber", "1122334455667788");
+            SetText(page, "mTextSetSerialNumber", "1122334455667788");
             Click(page, "mBtnSetSerilaNum_MouseUp");
-            Type(page, "mTextSetSerialNumber", "");
+            SetText(page, "mTextSetSerialNumber", "");
             Assert.Contains("输入参数不能为空!", Dialog(() => Click(page, "mBtnSetSerilaNum_MouseUp")));
-            Type(page, "mTextSetSerialNumber", "112233445566778");
+            SetText(page, "mTextSetSerialNumber", "112233445566778");
             Assert.Contains("请输入8字节序列号 !", Dialog(() => Click(page, "mBtnSetSerilaNum_MouseUp")));
             Click(page, "mBtnGetSerilaNum_MouseUp");
             Assert.Equal("1122334455667788", Text(page, "mTextGetSerialNumber"));
@@ -97,10 +80,10 @@ namespace dravoro.Tests
         public void Address_set_is_read_back_and_text_not_a_number_is_refused()
         {
             DeviceOperForm page = Device();
-            Type(page, "mTextSetAddr", "201");
+            SetText(page, "mTextSetAddr", "201");
             Click(page, "mBtnSetAddr_MouseUp");
             Assert.Equal("设置器件通讯地址成功", Status);
-            Type(page, "mTextSetAddr", "x1");
+            SetText(page, "mTextSetAddr", "x1");
             Assert.Contains("输入参数错误，请重新输入 !", Dialog(() => Click(page, "mBtnSetAddr_MouseUp")));
             Click(page, "mBtnGetAddr_MouseUp");
             Assert.Equal("201", Text(page, "mTextGetAddr"));
@@ -132,7 +115,7 @@ namespace dravoro.Tests
         [Fact]
         public void Work_mode_set_is_read_back()
         {
-            WorkParametersForm page = Open<WorkParametersForm>("mLabBtnParameters");
+            WorkParametersForm page = OpenPage<WorkParametersForm>(mMain, "mLabBtnParameters");
             ComboBox mode = Get<ComboBox>(page, "cb_WorkMode");
             mode.SelectedIndex = 1;
             Click(page, "mBtnSetWorkMode_MouseUp");
@@ -163,7 +146,7 @@ namespace dravoro.Tests
         [Fact]
         public void Work_parameters_set_are_restored_by_get()
         {
-            WorkParametersForm page = Open<WorkParametersForm>("mLabBtnParameters");
+            WorkParametersForm page = OpenPage<WorkParametersForm>(mMain, "mLabBtnParameters");
             Get<ComboBox>(page, "mComWgMode").SelectedIndex = 3;
             Tick(page, "mCBtnMifare");
             Tick(page, "mCBtnCpu");
@@ -171,11 +154,11 @@ namespace dravoro.Tests
             Get<ComboBox>(page, "mComStartByte7UID").SelectedIndex = 1;
             Get<ComboBox>(page, "cb_Priority").SelectedIndex = 1;
             Get<ComboBox>(page, "cb_CPU_Priority").SelectedIndex = 1;
-            Type(page, "txt_CPU_AID", "3F01");
-            Type(page, "txt_CPU_Key", "00112233445566778899AABBCCDDEEFF");
+            SetText(page, "txt_CPU_AID", "3F01");
+            SetText(page, "txt_CPU_Key", "00112233445566778899AABBCCDDEEFF");
             Get<ComboBox>(page, "cb_MF_Priority").SelectedIndex = 1;
             Get<ComboBox>(page, "cb_BlockAddr").SelectedIndex = 9;
-            Type(page, "txt_MF_Key", "A0A1A2A3A4A5");
+            SetText(page, "txt_MF_Key", "A0A1A2A3A4A5");
             string[] set = Shown(page);
             Call(page, "mBtnSetParam_Click", page, EventArgs.Empty);
             Assert.Equal("设置工作参数成功", Status);
@@ -184,8 +167,8 @@ namespace dravoro.Tests
             Tick(page, "mCBtnMifare");
             Tick(page, "mCBtnCpu");
             Tick(page, "mCBtnDesfire");
-            Type(page, "txt_CPU_Key", "");
-            Type(page, "txt_MF_Key", "");
+            SetText(page, "txt_CPU_Key", "");
+            SetText(page, "txt_MF_Key", "");
             Assert.NotEqual(set, Shown(page));
             Call(page, "mBtnGetParam_Click", page, EventArgs.Empty);
             Assert.Equal("获取参数成功", Status);
@@ -195,11 +178,11 @@ namespace dravoro.Tests
         [Fact]
         public void Cpu_key_not_32_hex_digits_is_refused()
         {
-            WorkParametersForm page = Open<WorkParametersForm>("mLabBtnParameters");
+            WorkParametersForm page = OpenPage<WorkParametersForm>(mMain, "mLabBtnParameters");
             Tick(page, "mCBtnCpu");
             Get<ComboBox>(page, "cb_CPU_Priority").SelectedIndex = 1;
-            Type(page, "txt_CPU_AID", "3F01");
-            Type(page, "txt_CPU_Key", "0011223344556677");
+            SetText(page, "txt_CPU_AID", "3F01");
+            SetText(page, "txt_CPU_Key", "0011223344556677");
             Assert.Contains("CPU卡密钥：长度错误", Dialog(() => Call(page, "mBtnSetParam_Click", page, EventArgs.Empty)));
             Assert.NotEqual("设置工作参数成功", Status);
         }
@@ -207,19 +190,19 @@ namespace dravoro.Tests
         [Fact]
         public void Factory_keys_set_are_read_back_and_a_key_not_16_characters_is_refused()
         {
-            SecurityParametersForm page = Open<SecurityParametersForm>("mLabSecurityParameters");
-            Type(page, "mTextSetCode", "0011223344556677");
-            Type(page, "mTextSetUserCode", "8899AABBCCDDEEFF");
+            SecurityParametersForm page = OpenPage<SecurityParametersForm>(mMain, "mLabSecurityParameters");
+            SetText(page, "mTextSetCode", "0011223344556677");
+            SetText(page, "mTextSetUserCode", "8899AABBCCDDEEFF");
             Click(page, "mBtnSetFacCode_MouseUp");
             Assert.Equal("设置厂商密钥成功", Status);
             Click(page, "mBtnGetFacCode_MouseUp");
             Assert.Equal("0011223344556677", Text(page, "mTextGetCode"));
             Assert.Equal("8899AABBCCDDEEFF", Text(page, "mTextGetUserCode"));
 
-            Type(page, "mTextSetCode", "001122334455667");
+            SetText(page, "mTextSetCode", "001122334455667");
             Assert.Contains("请输入8字节厂商密钥!", Dialog(() => Click(page, "mBtnSetFacCode_MouseUp")));
-            Type(page, "mTextSetCode", "0011223344556677");
-            Type(page, "mTextSetUserCode", "8899AABBCCDDEEF");
+            SetText(page, "mTextSetCode", "0011223344556677");
+            SetText(page, "mTextSetUserCode", "8899AABBCCDDEEF");
             Assert.Contains("请输入8字节客户密钥!", Dialog(() => Click(page, "mBtnSetFacCode_MouseUp")));
         }
 
@@ -230,12 +213,12 @@ namespace dravoro.Tests
             try
             {
                 DeviceOperForm device = Device();
-                Type(device, "mTextSetSerialNumber", "0123456789ABCDEF");
-                Type(device, "mTextSetAddr", "5");
-                WorkParametersForm work = Open<WorkParametersForm>("mLabBtnParameters");
-                SecurityParametersForm security = Open<SecurityParametersForm>("mLabSecurityParameters");
-                Type(security, "mTextSetCode", "0011223344556677");
-                Type(security, "mTextSetUserCode", "8899AABBCCDDEEFF");
+                SetText(device, "mTextSetSerialNumber", "0123456789ABCDEF");
+                SetText(device, "mTextSetAddr", "5");
+                WorkParametersForm work = OpenPage<WorkParametersForm>(mMain, "mLabBtnParameters");
+                SecurityParametersForm security = OpenPage<SecurityParametersForm>(mMain, "mLabSecurityParameters");
+                SetText(security, "mTextSetCode", "0011223344556677");
+                SetText(security, "mTextSetUserCode", "8899AABBCCDDEEFF");
                 var presses = new Action[] {
                     () => Click(device, "mBtnGetVersion_MouseUp"),
                     () => Click(device, "mBtnGetHardwareVerison_MouseUp"),

@@ -38,25 +38,9 @@ namespace dravoro.Tests
             File.WriteAllText(mField, uid ?? "");
         }
 
-        private T Open<T>(string entry) where T : Form
-        {
-            Call(mMain, "mLabBtnPersonalMan_MouseDown", Get<Label>(mMain, entry), LeftClick);
-            return Assert.IsType<T>(Get<Panel>(mMain, "mSubPanel").Controls[0]);
-        }
-
         private string Status
         {
             get { return Get<Label>(mMain, "mLabStatus").Text; }
-        }
-
-        private static string Text(Form page, string control)
-        {
-            return Get<Control>(page, control).Text;
-        }
-
-        private static void SetText(Form page, string control, string text)
-        {
-            Get<Control>(page, control).Text = text;
         }
 
         private static void Select(Form page, string combo, int index)
@@ -73,7 +57,7 @@ namespace dravoro.Tests
         [Fact]
         public void Tag_page_shows_the_uids_and_writes_and_reads_blocks()
         {
-            CardForm page = Open<CardForm>("mLabBtnCreateUserCard");
+            CardForm page = OpenPage<CardForm>(mMain, "mLabBtnCreateUserCard");
             Click(page, "mBtnGetSupportUID_MouseUp");
             Assert.Equal("卡号： " + FixedUid + "  卡类型： G1 卡", Text(page, "mTextUID"));
             Click(page, "mGet156931_MouseUp");
@@ -101,7 +85,7 @@ namespace dravoro.Tests
         [Fact]
         public void User_card_issue_writes_the_number_and_read_shows_it()
         {
-            UserCardForm page = Open<UserCardForm>("mLabUserCardIssue");
+            UserCardForm page = OpenPage<UserCardForm>(mMain, "mLabUserCardIssue");
             SetText(page, "mTextUserUID", "4294967296");
             Assert.Contains("0 - 4294967295", Dialog(() => Click(page, "mBtnCreateUserCard_MouseUp")));
 
@@ -125,7 +109,7 @@ namespace dravoro.Tests
         [Fact]
         public void Batch_issue_numbers_each_new_tag_once_until_stopped()
         {
-            UserCardForm page = Open<UserCardForm>("mLabUserCardIssue");
+            UserCardForm page = OpenPage<UserCardForm>(mMain, "mLabUserCardIssue");
             Control button = Get<Control>(page, "mBtnAutoWriteCard");
             PutTag("E0040150AAAA0001");
             SetText(page, "mTextUserUID", "500");
@@ -154,7 +138,7 @@ namespace dravoro.Tests
         [Fact]
         public void Security_tag_page_writes_and_reads_a_block_from_the_menu()
         {
-            SecurityCardForm page = Open<SecurityCardForm>("mLabSecurityCard");
+            SecurityCardForm page = OpenPage<SecurityCardForm>(mMain, "mLabSecurityCard");
             Assert.Equal(FontStyle.Bold, Get<Label>(mMain, "mLabSecurityCard").Font.Style);
             Assert.Contains("请选择块地址！", Dialog(() => Click(page, "mBtnWrite_MouseUp")));
             Assert.Contains("请选择块地址！", Dialog(() => Click(page, "mBtnRead_MouseUp")));
@@ -176,7 +160,7 @@ namespace dravoro.Tests
         public void Without_a_tag_every_page_fails()
         {
             PutTag(null);
-            CardForm card = Open<CardForm>("mLabBtnCreateUserCard");
+            CardForm card = OpenPage<CardForm>(mMain, "mLabBtnCreateUserCard");
             SetText(card, "mTextUID", "old");
             Click(card, "mBtnGetSupportUID_MouseUp");
             Assert.Equal("", Text(card, "mTextUID"));
@@ -188,14 +172,14 @@ namespace dravoro.Tests
             Assert.Empty(Get<ListView>(card, "m15693ListView").Items);
 
             File.Delete(mField);
-            UserCardForm user = Open<UserCardForm>("mLabUserCardIssue");
+            UserCardForm user = OpenPage<UserCardForm>(mMain, "mLabUserCardIssue");
             SetText(user, "mTextUserUID", "7");
             Click(user, "mBtnCreateUserCard_MouseUp");
             WaitIdle(user);
             PumpUntil(() => Status == "超时！");
             Assert.Equal("7", Text(user, "mTextUserUID"));
 
-            SecurityCardForm security = Open<SecurityCardForm>("mLabSecurityCard");
+            SecurityCardForm security = OpenPage<SecurityCardForm>(mMain, "mLabSecurityCard");
             Select(security, "mCommStartReadBlock", 1);
             SetText(security, "mTextReadBlock", "old");
             Click(security, "mBtnRead_MouseUp");

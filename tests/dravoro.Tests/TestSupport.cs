@@ -42,6 +42,24 @@ namespace dravoro.Tests
             Call(form, handler, form, LeftClick);
         }
 
+        /// <summary>Opens a page through its menu entry in the main window, as a user does.</summary>
+        public static T OpenPage<T>(MainForm main, string entry) where T : Form
+        {
+            Call(main, "mLabBtnPersonalMan_MouseDown", Get<Label>(main, entry), LeftClick);
+            return Assert.IsType<T>(Get<Panel>(main, "mSubPanel").Controls[0]);
+        }
+
+        /// <summary>The text of a page's control (a SkinTextBox gives its inner box's text).</summary>
+        public static string Text(object page, string control)
+        {
+            return Get<Control>(page, control).Text;
+        }
+
+        public static void SetText(object page, string control, string text)
+        {
+            Get<Control>(page, control).Text = text;
+        }
+
         /// <summary>Pumps the message loop until the condition holds; fails after the timeout.</summary>
         public static void PumpUntil(Func<bool> condition, int timeoutMs = 15000)
         {

@@ -62,8 +62,7 @@ namespace dravoro.Tests
         {
             main = new MainForm();
             main.Show();
-            Call(main, "mLabBtnPersonalMan_MouseDown", Get<Label>(main, "mLabBtnUpgradeReader"), LeftClick);
-            return (UpgradeForm)Get<Panel>(main, "mSubPanel").Controls[0];
+            return OpenPage<UpgradeForm>(main, "mLabBtnUpgradeReader");
         }
 
         /// <summary>
@@ -73,11 +72,6 @@ namespace dravoro.Tests
         private static List<string> Open(UpgradeForm page, string path)
         {
             return MessageBoxes(() => Call(page, "OpenBinorHexFile", path));
-        }
-
-        private static string Text(UpgradeForm page, string box)
-        {
-            return Get<SkinTextBox>(page, box).Text;
         }
 
         /// <summary>
