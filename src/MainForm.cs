@@ -78,8 +78,10 @@ namespace dravoro
 
         private void skinPictureBox8_Click(object sender, EventArgs e)
         {
-            // Application.Exit raises FormClosing, which stops the user-card threads.
-            Application.Exit();
+            // Closing ends the modal loop of UsbConnectForm.ShowMainForm, which then closes the
+            // connection window and so ends the program. Under Mono, Application.Exit here ended
+            // only the modal loop and left Application.Run waiting on a disposed window.
+            Close();
         }
 
         /// <summary>
@@ -624,14 +626,19 @@ namespace dravoro
         }
 
         /// <summary>
-        /// Runs both for the title-bar close icon (through Application.Exit) and for any other
-        /// close. CloseAllThread is called only if the user-card page was ever created.
+        /// Runs both for the title-bar close icon and for any other close. CloseAllThread is
+        /// called only if the user-card page was ever created. Closing the upgrade page raises
+        /// its FormClosing, which stops an upgrade in progress.
         /// </summary>
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (mUserCardForm != null)
             {
                 mUserCardForm.CloseAllThread();
+            }
+            if (mUpgradeForm != null)
+            {
+                mUpgradeForm.Close();
             }
         }
     }

@@ -10,7 +10,7 @@ namespace dravoro.Tests
     /// <summary>Issue 2: the connection window, the main window's menu and the message box.</summary>
     public class StartTests
     {
-        /// <summary>Runs the action and closes the main window the connection form opens.</summary>
+        /// <summary>Runs the action and closes the main window the connection form opens with its close icon.</summary>
         private static string ConnectAndCloseMainForm(UsbConnectForm connect, Action action)
         {
             string status = null;
@@ -23,7 +23,7 @@ namespace dravoro.Tests
                 {
                     opened = true;
                     status = Get<Label>(connect, "mLabStatus").Text;
-                    main.Close();
+                    Call(main, "skinPictureBox8_Click", main, EventArgs.Empty);
                 }
             };
             timer.Start();
@@ -60,12 +60,31 @@ namespace dravoro.Tests
         }
 
         [Fact]
-        public void Enter_main_window_opens_it_without_connecting()
+        public void Enter_main_window_opens_it_without_connecting_and_its_close_icon_ends_the_program()
         {
             UsbHidHelper.USBHidExitCommunicate();
-            UsbConnectForm connect = new UsbConnectForm();
-            connect.Show();
-            ConnectAndCloseMainForm(connect, () => Call(connect, "mLabJumpMainForm_MouseDown", connect, LeftClick));
+            // The program's own loop, on a thread of its own so that a loop that never ends fails
+            // the test instead of hanging it.
+            Exception error = null;
+            System.Threading.Thread program = new System.Threading.Thread(() =>
+            {
+                UsbConnectForm connect = new UsbConnectForm();
+                connect.Shown += delegate
+                {
+                    try
+                    {
+                        ConnectAndCloseMainForm(connect, () => Call(connect, "mLabJumpMainForm_MouseDown", connect, LeftClick));
+                    }
+                    catch (Exception e)
+                    {
+                        error = e;
+                    }
+                };
+                Application.Run(connect);
+            }) { IsBackground = true };
+            program.Start();
+            Assert.True(program.Join(15000), "Application.Run did not return");
+            Assert.Null(error);
             UsbHidHelper.USBHidInitCommunicate();
         }
 

@@ -229,22 +229,30 @@ namespace dravoro.Tests
             });
         }
 
-        [Fact]
-        public void Stop_during_an_upgrade_stops_it_and_brings_the_buttons_back()
+        /// <summary>
+        /// Opens a 4 KB image and starts the upgrade; the action runs while the download is under
+        /// way (past 5 % and before 95 %, the upgrade still running).
+        /// </summary>
+        private void StartUpgrade(UpgradeForm page, Action midway)
         {
-            string path = WriteFile("fw.bin", Image(4096));
-            UpgradeForm page = OpenPage(out MainForm main);
-            Assert.Empty(Open(page, path));
+            Assert.Empty(Open(page, WriteFile("fw.bin", Image(4096))));
             Label percent = Get<Label>(page, "mLabParcent");
-            // Clicks 停止升级 as soon as the download shows progress.
             percent.TextChanged += delegate
             {
                 if (int.TryParse(percent.Text.TrimEnd('%'), out int step) && step > 5 && step < 95 && Get<bool>(page, "mStopScan"))
                 {
-                    Click(page, "mBtnStartICP_MouseUp");
+                    midway();
                 }
             };
             Click(page, "mBtnStartICP_MouseUp");
+        }
+
+        [Fact]
+        public void Stop_during_an_upgrade_stops_it_and_brings_the_buttons_back()
+        {
+            UpgradeForm page = OpenPage(out MainForm main);
+            // Clicks 停止升级 as soon as the download shows progress.
+            StartUpgrade(page, () => Click(page, "mBtnStartICP_MouseUp"));
             RichTextBox log = Get<RichTextBox>(page, "mTextLogcat");
             PumpUntil(() => log.Text.Contains("停止升级"));
             Assert.Equal("开 始 升 级", Get<SkinButton>(page, "mBtnStartICP").Text);
@@ -252,6 +260,16 @@ namespace dravoro.Tests
             Assert.False(Get<ProgressBar>(page, "mProgressBar").Visible);
             Assert.DoesNotContain("跳转app", log.Text);
             main.Close();
+        }
+
+        [Fact]
+        public void Main_window_close_icon_during_an_upgrade_tells_the_page()
+        {
+            UpgradeForm page = OpenPage(out MainForm main);
+            StartUpgrade(page, () => Call(main, "skinPictureBox8_Click", main, EventArgs.Empty));
+            // The page's FormClosing stops the worker and keeps it from invoking onto the page.
+            PumpUntil(() => Get<bool>(page, "mIsClosing"));
+            Assert.False(Get<bool>(page, "mStopScan"));
         }
     }
 }
