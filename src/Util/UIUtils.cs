@@ -29,11 +29,14 @@ namespace dravoro.Util
 
         /// <summary>
         /// Saves a new config-card key; throws FormatException, and saves nothing, when the text
-        /// is not hex.
+        /// is not 12 hex digits, the 6 bytes that the reader takes.
         /// </summary>
         public static void WriteKey(string key)
         {
-            Utils.HexStringToByteArray(key);
+            if (Utils.HexStringToByteArray(key).Length != 6)
+            {
+                throw new FormatException("the key is not 6 bytes");
+            }
             JObject config = ReadConfig();
             config["Key"] = key;
             File.WriteAllText(mConfigPath, config.ToString());

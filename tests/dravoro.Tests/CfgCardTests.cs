@@ -191,8 +191,11 @@ namespace dravoro.Tests
                 Assert.Equal("修改配置卡，成功", Run("btn_Modify_Click"));
                 Assert.Equal("读配置卡，成功，专属配置卡密码：A1B2C3", Run("btn_Read_Click"));
 
-                Assert.Equal("修改客户密钥失败！", Assert.Single(Gear("GHIJKLMNOPQR")));
-                Assert.Equal("A1B2C3D4E5F6", UIUtils.GetKey());
+                foreach (string refused in new[] { "GHIJKLMNOPQR", "", "1234" })
+                {
+                    Assert.Equal("修改客户密钥失败！", Assert.Single(Gear(refused)));
+                    Assert.Equal("A1B2C3D4E5F6", UIUtils.GetKey());
+                }
             }
             finally
             {
