@@ -480,8 +480,8 @@ namespace dravoro
 		}
 
 		/// <summary>
-		/// Only reports the flag. Each *_th worker sets mIsRunning itself and clears it in its
-		/// finally block.
+		/// Only reports the flag. Each button sets mIsRunning before it starts its *_th worker,
+		/// which clears it in its finally block.
 		/// </summary>
 		private bool IsBusy()
 		{
@@ -506,6 +506,7 @@ namespace dravoro
 			{
 				return;
 			}
+			mIsRunning = true;
 			// A background thread, so an unfinished card operation does not keep the process alive
 			// after the window closes.
 			new Thread(Create_th) { IsBackground = true }.Start();
@@ -515,7 +516,6 @@ namespace dravoro
 		{
 			try
 			{
-				mIsRunning = true;
 				int ret;
 				// Every card operation first sets the issuer's work mode and stops if that fails.
 				ret = UsbHidHelper.SetWorkmode(mAddr, 0);
@@ -590,6 +590,7 @@ namespace dravoro
 			{
 				return;
 			}
+			mIsRunning = true;
 			new Thread(Modify_th) { IsBackground = true }.Start();
 		}
 
@@ -597,7 +598,6 @@ namespace dravoro
 		{
 			try
 			{
-				mIsRunning = true;
 				int ret = UsbHidHelper.SetWorkmode(mAddr, 0);
 				if (ret != 0)
 				{
@@ -643,6 +643,7 @@ namespace dravoro
 			{
 				return;
 			}
+			mIsRunning = true;
 			new Thread(Read_th) { IsBackground = true }.Start();
 		}
 
@@ -651,7 +652,6 @@ namespace dravoro
 
 			try
 			{
-				mIsRunning = true;
 				int ret;
 				ret = UsbHidHelper.SetWorkmode(mAddr, 0);
 				if (ret != 0)
@@ -794,6 +794,7 @@ namespace dravoro
 			{
 				return;
 			}
+			mIsRunning = true;
 			new Thread(Reset_th) { IsBackground = true }.Start();
 		}
 
@@ -801,7 +802,6 @@ namespace dravoro
 		{
 			try
 			{
-				mIsRunning = true;
 				int ret = UsbHidHelper.SetWorkmode(mAddr, 0);
 				if (ret != 0)
 				{

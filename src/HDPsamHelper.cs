@@ -584,7 +584,7 @@ namespace dravoro
             data[0] = 0x84;
             data[1] = 0xd4;
             data[2] = 0x01;
-            data[3] = 0xe4;
+            data[3] = 0xe2;
             data[4] = 0x20;
 
             Array.Copy(securityMasterKey, 0, data, 5, securityMasterKey.Length);

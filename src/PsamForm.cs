@@ -25,8 +25,8 @@ namespace dravoro {
 
             String str = txt_Apdu_Cmd.Text.Trim();
             // Each byte needs two hex digits, so empty or odd-length input is rejected, e.g.
-            // "00A4" gives two bytes.
-            if (string.IsNullOrEmpty(str) || (str.Length % 2) > 0) {
+            // "00A4" gives two bytes. The length goes to the reader as one byte: 255 bytes at most.
+            if (string.IsNullOrEmpty(str) || (str.Length % 2) > 0 || str.Length > 510) {
                 MyMessageBox.ShowError("APDU指令格式错误！");
                 return;
             }

@@ -34,7 +34,7 @@ namespace dravoro
             if (e.Button != MouseButtons.Left) return;
             lock (mLockObject)
             {
-                // A click is ignored while an earlier write thread still has the flag set.
+                // A click is ignored while an earlier write is still running.
                 if (mIsWritting) return;
             }
             if (mCommStartWriteBlock.SelectedIndex == 0)
@@ -54,7 +54,7 @@ namespace dravoro
             byte[] block = null;
             try
             {
-                string[] stringArray = Utils.StringToStringArray(mTextWriteBlock.Text, 2);
+                string[] stringArray = Utils.StringToStringArray(mTextWriteBlock.Text.Trim(), 2);
                 block = Utils.StringArrayToByteArray(stringArray, stringArray.Length);
             }
             catch (Exception ex)
@@ -66,16 +66,17 @@ namespace dravoro
             // The worker thread reads this shared buffer and mWriteBlock, so both are filled
             // before the thread starts.
             Array.Copy(block, 0, mWriteStream, 0, 4);
+            // Set before the thread starts, so a second click that comes first is ignored.
+            lock (mLockObject)
+            {
+                mIsWritting = true;
+            }
             System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ThreadStart(WriteCardThread));
             thread.Start();
         }
 
         private void WriteCardThread()
         {
-            lock (mLockObject)
-            {
-                mIsWritting = true;
-            }
             if (UsbHidHelper.ISO15693WriteForSecurity(0, mWriteBlock, ref mWriteStream[0]) != 0)
                 WriteLogcat("写数据失败", 1);
             else
@@ -94,6 +95,11 @@ namespace dravoro
         private void mBtnRead_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button != MouseButtons.Left) return;
+            lock (mLockObject)
+            {
+                // Like writing: a click is ignored while an earlier read is still running.
+                if (mIsReading) return;
+            }
             if (mCommStartReadBlock.SelectedIndex == 0)
             {
                 MyMessageBox.ShowWarning("请选择块地址！");
@@ -103,16 +109,16 @@ namespace dravoro
             // Same mapping as for writing: index 1 is block 9.
             iValue = mCommStartReadBlock.SelectedIndex + 8;
             mReadBlock = (byte)iValue;
+            lock (mLockObject)
+            {
+                mIsReading = true;
+            }
             System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ThreadStart(ReadThread));
             thread.Start();
         }
 
         private void ReadThread()
         {
-            lock (mLockObject)
-            {
-                mIsReading = true;
-            }
             byte[] pBlockInfo = new byte[0xFF];
             byte len = 0;
             // The 0xFF capacity matches the array length, and passing element 0 by ref hands over

@@ -33,7 +33,7 @@ namespace dravoro {
 
         private void btn_Apdu_Click (object sender, EventArgs e) {
             String str = txt_Apdu_Cmd.Text.Trim();
-            if (string.IsNullOrEmpty(str) || (str.Length % 2) > 0) {
+            if (string.IsNullOrEmpty(str) || (str.Length % 2) > 0 || str.Length > 510) {
                 MyMessageBox.ShowError("APDU指令格式错误！");
                 return;
             }

@@ -34,6 +34,7 @@ namespace dravoro
         /// </summary>
         private ulong mICodeUserCardInitUID;    // iCode用户卡UID初始化后
         private ulong mICodeUserCurrentCardUID; // iCode用户卡UID实时值
+        private ulong mICodeUserCardMaxUID;     // 维根模式的最大卡号
 
         public UserCardForm(MainForm mainForm)
         {
@@ -133,6 +134,7 @@ namespace dravoro
 
             mUserCardBean.wgBytes = (byte)wgBtyes;
             mICodeUserCardInitUID = curCardValue;
+            mICodeUserCardMaxUID = wgMax;
 
             return true;
         }
@@ -159,6 +161,8 @@ namespace dravoro
             // left at the next number.
             mICodeUserCurrentCardUID = mICodeUserCardInitUID;
 
+            // Set before the thread starts, so a click that comes first is refused.
+            lock (mLockObject) mIsRunning = true; // 进入运行
             Thread thread = new Thread(new ThreadStart(CreateUserCardThread));
             thread.Start();
         }
@@ -171,7 +175,6 @@ namespace dravoro
             byte KeyVersionCount = 0;
 
             // STEP 1: 更新UID
-            lock (mLockObject) mIsRunning = true; // 进入运行
             try
             {
                 result = 0;
@@ -433,6 +436,7 @@ namespace dravoro
         /* 窗体关闭 */
         private void UserCardForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            lock (mLockObject) mIsClosing = true;
             CloseAllThread();
         }
 
@@ -487,6 +491,7 @@ namespace dravoro
             mUserCardBean.blockAddr = (byte)(mCom15693BlockAddr.SelectedIndex + 9);
             mUserCardBean.wgMode = (byte)(mComWgMode.SelectedIndex - 1);
 
+            lock (mLockObject) mIsReadding = true; // 进入运行
             Thread thread = new Thread(new ThreadStart(ReadCardThread));
             thread.Start();
         }
@@ -501,7 +506,6 @@ namespace dravoro
             int wgBtyes = 0;
             ulong curCardValue = 0;
 
-            lock (mLockObject) mIsReadding = true; // 进入运行
             try
             {
                 result = 0;
@@ -802,6 +806,9 @@ namespace dravoro
                         ShowMessage(StaticValue.WHAT_MSG_SET_TEXT_UID, uid);
                         WriteLogcat(DateTime.Now.ToString() + " 发卡成功！", 0);
                         UsbHidHelper.ControlBuzzerTest(mAddr, mBeepSetTime, 1); // 蜂鸣器响
+
+                        // The largest number of the Wiegand mode is issued: a further one would not fit.
+                        if (mICodeUserCurrentCardUID > mICodeUserCardMaxUID) break; // 退出
 
                         // 检测100*15 == 1500ms
                         for (int i = 0; i < 100; i++)

@@ -8,7 +8,8 @@ namespace dravoro.FormUI
     public partial class SecurityParametersForm : Form
     {
         /// <summary>
-        /// True while the issuing thread runs, and read or written only under mLockObject.
+        /// Set by the click that starts the issuing thread and cleared when that thread ends; read
+        /// or written only under mLockObject.
         /// </summary>
         private Boolean mIsCreate;
         private Object mLockObject = new Object();
@@ -34,6 +35,8 @@ namespace dravoro.FormUI
                 {
                     return;
                 }
+                // Set before the thread starts, so a second click that comes first is refused.
+                mIsCreate = true;
             }
 
             Thread thread = new Thread(new ThreadStart(CreateChipCardThread));
@@ -42,10 +45,6 @@ namespace dravoro.FormUI
 
         private void CreateChipCardThread()
         {
-            lock (mLockObject)
-            {
-                mIsCreate = true;
-            }
             mHDPsamHelper.EnableShowLogcat(false);
             mHDPsamHelper.EnableThrowExecption(true);
 

@@ -66,6 +66,19 @@ namespace dravoro.Tests
             SecurityParametersForm page = new SecurityParametersForm(mMain);
             Assert.Equal("发芯片成功!", IssueChip(page));
             Assert.Equal("发芯片成功!", IssueChip(page));
+
+            // A double click issues the card once. The page's lock, held here, keeps the first
+            // run's thread waiting until the second click is in, as a quick double click can.
+            var boxes = Dialogs(() =>
+            {
+                lock (Get<object>(page, "mLockObject"))
+                {
+                    Click(page, "mBtnCreateChipCard_MouseUp");
+                    Click(page, "mBtnCreateChipCard_MouseUp");
+                }
+                PumpUntil(() => !Get<bool>(page, "mIsCreate"));
+            });
+            Assert.Contains("发芯片成功!", Assert.Single(boxes));
         }
 
         [Fact]
