@@ -114,7 +114,7 @@ namespace dravoro
             }
             catch (Exception)
             {
-                WriteLogcat("获取硬件版本号失败", result);
+                WriteLogcat("获取硬件版本号失败", 1);
             }
         }
 

@@ -85,14 +85,11 @@ namespace dravoro
         }
 
         /// <summary>
-        /// Runs on a pool thread. Disabling the timer makes the clear fire once; with the default
-        /// AutoReset it would otherwise repeat every 2 seconds.
+        /// Runs on a pool thread. AutoReset is off, so the timer has stopped itself and the clear
+        /// fires once; stopping it here could stop a countdown that a new message just restarted.
         /// </summary>
         private void mTimer1_Tick(object sender, System.Timers.ElapsedEventArgs e)
         {
-            mTimer2.Enabled = false;
-            mTimer2.Stop();
-
             WriteLogcat();
         }
 
@@ -166,8 +163,9 @@ namespace dravoro
                 ClearLogcatDelegate LogcatDelegate = new ClearLogcatDelegate(WriteLogcat);
                 this.Invoke(LogcatDelegate);
             }
-            else
+            else if (!mTimer2.Enabled)
             {
+                // A message written after the countdown ran out restarted it and keeps its 2 seconds.
                 mLabStatus.Text = "";
             }
         }
@@ -182,6 +180,7 @@ namespace dravoro
             // The interval and handler are set here, but the timer only starts on the first
             // WriteLogcat call.
             mTimer2.Interval = 2000;
+            mTimer2.AutoReset = false;
             mTimer2.Elapsed += mTimer1_Tick;
             try
             {

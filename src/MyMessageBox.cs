@@ -25,9 +25,9 @@ namespace dravoro
             question
         }
         /// <summary>
-        /// 返回值
+        /// 返回值: CANCEL until a confirm button or Enter sets OK, so any other close is a cancel.
         /// </summary>
-        private MyMessageBoxStatus mMyMessageBoxSateus;
+        private MyMessageBoxStatus mMyMessageBoxSateus = MyMessageBoxStatus.CANCEL;
 
         /// <summary>
         /// Applies no style: the icon, labels and all three buttons stay as the designer left them.
@@ -48,7 +48,7 @@ namespace dravoro
         public static MyMessageBoxStatus Show(MyMessageBoxStyle style, string caption, string message)
         {
             // ShowDialog is modal, so the status is read only after a button handler or the close
-            // button has closed the form.
+            // button has closed and ShowDlg has disposed the form.
             MyMessageBox msgbox = new MyMessageBox(style, caption, message);
             msgbox.ShowDlg();
             return msgbox.mMyMessageBoxSateus;
@@ -154,6 +154,8 @@ namespace dravoro
         {
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             ShowDialog();
+            // A modal form is not disposed when it closes; the Show methods read only the status.
+            Dispose();
         }
         /// <summary>
         /// InitializeComponent must run first, because it creates the picture box, labels and
@@ -272,8 +274,8 @@ namespace dravoro
         /// <param name="e"></param>
         private void skinPictureBox8_Click(object sender, EventArgs e)
         {
-            // Leaves the status as it is, so closing here reports OK unless a handler set another
-            // value first.
+            // Leaves the status as it is, so closing here reports CANCEL unless a handler set
+            // another value first.
             this.Close();
         }
         /// <summary>

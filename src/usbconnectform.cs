@@ -102,6 +102,7 @@ namespace dravoro
                     // Background thread, so a running scan does not keep the process alive after
                     // exit.
                     tTh.IsBackground = true;
+                    mScanThread = tTh;
                     tTh.Start();
                 }
                 else
@@ -160,15 +161,24 @@ namespace dravoro
                 }
                 // The same lock as the button handler, so a stop click cannot interleave with this
                 // check.
+                bool stopped;
                 lock (mLockObject)
                 {
+                    // A stop and a new start came before this check: the new scan goes on alone.
+                    if (mScanThread != Thread.CurrentThread)
+                    {
+                        return;
+                    }
                     // Cleared by the stop click, or by ShowConnectedState after any reported
                     // outcome.
-                    if (!mStopScan)
-                    {
-                        ShowConnectedState(3);
-                        break;
-                    }
+                    stopped = !mStopScan;
+                }
+                // Reported outside the lock: Invoke waits for the UI thread, which may be waiting
+                // for the lock in a click or closing handler.
+                if (stopped)
+                {
+                    ShowConnectedState(3);
+                    break;
                 }
                 miTotalScanSize++;
                 Thread.Sleep(200);
@@ -225,11 +235,12 @@ namespace dravoro
                     }
                     mBtnConDevice.Text = "连 接 设 备";
                     mBtnConDevice.ForeColor = Color.WhiteSmoke;
-                    // The button is re-enabled for every outcome except success, so the user can
-                    // scan again.
+                    // The button and the main-window link are re-enabled for every outcome except
+                    // success, so the user can scan again or go on without the device.
                     if (state != 0)
                     {
                         mBtnConDevice.Enabled = true; 
+                        mLabJumpMainForm.Enabled = true;
                     }
                     else
                     {
@@ -245,6 +256,11 @@ namespace dravoro
         }
 
         private bool mStopScan;
+
+        /// <summary>
+        /// The scan the last start began; an older scan still running ends at its next check.
+        /// </summary>
+        private Thread mScanThread;
 
         #endregion
 

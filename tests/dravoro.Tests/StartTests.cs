@@ -60,6 +60,69 @@ namespace dravoro.Tests
         }
 
         [Fact]
+        public void Stop_and_start_again_before_the_scan_checks_runs_one_scan()
+        {
+            UsbConnectForm connect = new UsbConnectForm();
+            connect.Show();
+            var mains = new System.Collections.Generic.List<MainForm>();
+            DateTime firstOpened = DateTime.MaxValue;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                mains.AddRange(Application.OpenForms.OfType<MainForm>().Where(f => f.Modal && f.Visible).Except(mains).ToList());
+                if (mains.Count > 0 && firstOpened == DateTime.MaxValue)
+                {
+                    firstOpened = DateTime.Now;
+                }
+                // Left open for a while: a second scan still running would open a second main
+                // window over the first. The newest is closed first.
+                MainForm open = mains.LastOrDefault(f => f.Visible);
+                if (open != null && DateTime.Now > firstOpened.AddSeconds(3))
+                {
+                    Call(open, "skinPictureBox8_Click", open, EventArgs.Empty);
+                }
+            };
+            timer.Start();
+            // The first scan checks its stop flag only after its first poll.
+            Call(connect, "mBtnConDevice_MouseUp", connect, LeftClick);
+            Call(connect, "mBtnConDevice_MouseUp", connect, LeftClick);
+            Call(connect, "mBtnConDevice_MouseUp", connect, LeftClick);
+            PumpUntil(() => connect.IsDisposed);
+            timer.Stop();
+            Assert.Single(mains);
+        }
+
+        [Fact]
+        public void A_click_while_the_stopped_scan_reports_does_not_hang()
+        {
+            Exception error = null;
+            System.Threading.Thread ui = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    UsbConnectForm connect = new UsbConnectForm();
+                    connect.Show();
+                    Call(connect, "mBtnConDevice_MouseUp", connect, LeftClick);
+                    Call(connect, "mBtnConDevice_MouseUp", connect, LeftClick);
+                    // The scan sees the stop and reports it while this thread is busy; the click
+                    // after that then waits for the scan's lock.
+                    System.Threading.Thread.Sleep(500);
+                    Call(connect, "mBtnConDevice_MouseUp", connect, LeftClick);
+                    PumpUntil(() => Get<Label>(connect, "mLabStatus").Text == "停止扫描");
+                    connect.Close();
+                }
+                catch (Exception e)
+                {
+                    error = e;
+                }
+            }) { IsBackground = true };
+            ui.Start();
+            Assert.True(ui.Join(15000), "the connection window hung");
+            Assert.Null(error);
+            PumpUntil(() => UsbHidHelper.USBHidInitCommunicate() == 0, 3000);
+        }
+
+        [Fact]
         public void Enter_main_window_opens_it_without_connecting_and_its_close_icon_ends_the_program()
         {
             UsbHidHelper.USBHidExitCommunicate();
@@ -220,6 +283,20 @@ namespace dravoro.Tests
                 timer.Stop();
                 Assert.False(string.IsNullOrEmpty(message));
             }
+
+            // A question closed with its close icon is not confirmed.
+            Timer closer = new Timer { Interval = 50 };
+            closer.Tick += delegate
+            {
+                MyMessageBox box = Application.OpenForms.OfType<MyMessageBox>().FirstOrDefault(f => f.Visible);
+                if (box != null)
+                {
+                    Call(box, "skinPictureBox8_Click", box, EventArgs.Empty);
+                }
+            };
+            closer.Start();
+            Assert.Equal(MyMessageBox.MyMessageBoxStatus.CANCEL, MyMessageBox.ShowQuestion("继续？"));
+            closer.Stop();
         }
     }
 }
