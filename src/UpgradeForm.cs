@@ -78,11 +78,12 @@ namespace dravoro
         /// </summary>
         void OpenBinorHexFile(object filePath)
         {
+            mIsOpenFile = false;
             mHexorBinFileInformation.fileName = Path.GetFullPath((string)filePath);
             mHexorBinFileInformation.filePath = Path.GetFileNameWithoutExtension((string)filePath);
-            // The extension minus its dot is compared case-sensitively with "hex". Anything else,
-            // including ".HEX", is read as BIN.
-            if (Path.GetExtension((string)filePath).Substring(1, Path.GetExtension((string)filePath).Length - 1).Equals(("hex")))
+            // The extension, dot included, is compared case-sensitively with ".hex". Anything else,
+            // including ".HEX" or no extension, is read as BIN.
+            if (Path.GetExtension((string)filePath).Equals(".hex"))
             {
                 if (!ParseHexFiletoBin((string)filePath))
                 {
@@ -181,6 +182,10 @@ namespace dravoro
         {
             if (this.InvokeRequired)
             {
+                lock (mLockObject)
+                {
+                    if (mIsClosing) return; //正在关闭
+                }
                 DelegateAppendTextBin appendTestBin = new DelegateAppendTextBin(AppendTestBin);
                 this.Invoke(appendTestBin, new object[] { appendString });
             }
@@ -196,6 +201,10 @@ namespace dravoro
         {
             if (this.InvokeRequired)
             {
+                lock (mLockObject)
+                {
+                    if (mIsClosing) return; //正在关闭
+                }
                 DelegateShowBinInformation showBinInformation = new DelegateShowBinInformation(ShowBinInformation);
                 this.Invoke(showBinInformation, new object[] { });
             }
@@ -258,7 +267,9 @@ namespace dravoro
             }
             catch (IOException)
             {
-                fileStream.Close();
+                fileStream?.Close();
+                MessageBox.Show("读取文件失败 !");
+                return false;
             }
             // A plain byte sum. It reaches at most 2,080,768 × 255, about 530 million, so it
             // cannot wrap a uint.
@@ -292,7 +303,15 @@ namespace dravoro
             uint tmpAddrEnd = 0; //临时地址末尾
             char[] charData = null;
 
-            FileStream fileStreamHex = new FileStream(filePath, FileMode.Open, FileAccess.Read);
+            FileStream fileStreamHex = null;
+            try
+            {
+                fileStreamHex = new FileStream(filePath, FileMode.Open, FileAccess.Read);
+            }
+            catch (IOException)
+            {
+                return false;
+            }
             StreamReader streamReaderHex = new StreamReader(fileStreamHex, Encoding.Default);
             while (!bEndofFile)
             {
@@ -896,8 +915,8 @@ namespace dravoro
                     step = 5;
                     UpdateProgressBar(step);
                     Thread.Sleep(100);
-                    // This path writes in 48-byte chunks at offset hasRw. Each chunk is copied
-                    // into writeData before it is sent.
+                    // This path writes in 48-byte chunks at offset hasRw, the last one holding
+                    // what is left. Each chunk is copied into writeData before it is sent.
                     len = 48;//每次写48个字节;
                     lastStep = 0;
                     xLen2 = (int)mHexorBinFileInformation.uCodeFileSize; //保存bin文件的大小
@@ -910,7 +929,7 @@ namespace dravoro
                         }
                         else           //剩余大小不超过单次写入大小
                         {
-                            n = (byte)len;
+                            n = (byte)xLen2;
                             xLen2 = 0;
                         }
                         for (i = 0; i < n; i++)//将文件数据赋予中间数组

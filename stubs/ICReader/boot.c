@@ -8,7 +8,7 @@
 #include <string.h>
 #include "icreader.h"
 
-/* The program's largest image (2032 KB) plus room for its last, padded chunk. */
+/* The program's largest image (2032 KB) and a little room past it. */
 #define FLASH_SIZE (2032 * 1024 + 256)
 /* The new bootloader takes at most this many bytes per LoadingAppDataStream call. */
 #define STREAM_CHUNK 256

@@ -137,6 +137,13 @@ namespace dravoro.Tests
             Assert.Contains("00000010 :   51 52 53 54 00 ", dump);
             Assert.Contains("00000410 :   00 00 00 00 " + new string(' ', 36) + " ;   ....", dump);
             page.Dispose();
+
+            // A file without an extension, chosen through All Files, is read as BIN as well.
+            page = new UpgradeForm();
+            Assert.Empty(Open(page, WriteFile("firmware", data)));
+            Assert.Equal("1.20 K byte", Text(page, "mTextFileSize"));
+            Assert.True(Get<bool>(page, "mIsOpenFile"));
+            page.Dispose();
         }
 
         [Fact]
@@ -169,20 +176,39 @@ namespace dravoro.Tests
         }
 
         [Fact]
-        public void Bad_hex_files_are_refused()
+        public void Bad_files_are_refused_also_after_a_good_one()
         {
             string badSum = Record(0, 0, 0x01, 0x02);
             badSum = badSum.Substring(0, badSum.Length - 2) + "00";
+            string good = WriteFile("good.bin", Image(100));
+            string locked = WriteFile("locked.bin", Image(100));
+            string lockedHex = WriteFile("locked.hex", Record(0, 0, 0x01), Record(1, 0));
             var cases = new[] {
                 Tuple.Create(WriteFile("badsum.hex", Record(0, 0x10, 0x09), badSum, Record(1, 0)), new[] { "校验错误 !", "解析Hex文件错误 ！" }),
-                Tuple.Create(WriteFile("noend.hex", Record(0, 0, 0x01, 0x02)), new[] { "解析Hex文件错误 ！" }) };
-            foreach (var c in cases)
+                Tuple.Create(WriteFile("noend.hex", Record(0, 0, 0x01, 0x02)), new[] { "解析Hex文件错误 ！" }),
+                // A record 2 MB past the first one: more than the 2032 KB image buffer.
+                Tuple.Create(WriteFile("big.hex", Record(0, 0, 0x01), Record(4, 0, 0x00, 0x20), Record(0, 0, 0x02), Record(1, 0)), new[] { "解析Hex文件错误 ！" }),
+                // Another program holds the file open.
+                Tuple.Create(locked, new[] { "读取文件失败 !", "读取Bin文件错误 ！" }),
+                Tuple.Create(lockedHex, new[] { "解析Hex文件错误 ！" }) };
+            using (new FileStream(locked, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            using (new FileStream(lockedHex, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
             {
-                UpgradeForm page = new UpgradeForm();
-                Assert.Equal(c.Item2, Open(page, c.Item1));
-                Assert.False(Get<bool>(page, "mIsOpenFile"));
-                Assert.Equal("", Text(page, "mTextFileName"));
-                page.Dispose();
+                foreach (var c in cases)
+                {
+                    UpgradeForm page = new UpgradeForm();
+                    Assert.Equal(c.Item2, Open(page, c.Item1));
+                    Assert.False(Get<bool>(page, "mIsOpenFile"));
+                    Assert.Equal("", Text(page, "mTextFileName"));
+                    page.Dispose();
+
+                    // After a good file, the bad one leaves nothing to upgrade.
+                    page = new UpgradeForm();
+                    Assert.Empty(Open(page, good));
+                    Assert.Equal(c.Item2, Open(page, c.Item1));
+                    Assert.False(Get<bool>(page, "mIsOpenFile"));
+                    page.Dispose();
+                }
             }
         }
 
@@ -195,11 +221,15 @@ namespace dravoro.Tests
             main.Close();
         }
 
+        /// <summary>
+        /// The 1000-byte image is no multiple of the old bootloaders' 48-byte chunks: the last
+        /// progress line counts exactly the image.
+        /// </summary>
         [Theory]
-        [InlineData("new", "跳转app成功")]
-        [InlineData("old", "跳转App 成功, 升级结束")]
-        [InlineData("MH32F", "跳转App 成功, 升级结束")]
-        public void Upgrade_runs_to_100_percent_on_each_bootloader(string kind, string success)
+        [InlineData("new", "跳转app成功", "已经下载 1000 字节")]
+        [InlineData("old", "跳转App 成功, 升级结束", "Flash 已写入1000 字节")]
+        [InlineData("MH32F", "跳转App 成功, 升级结束", "Flash 已写入1000 字节")]
+        public void Upgrade_runs_to_100_percent_on_each_bootloader(string kind, string success, string written)
         {
             byte[] image = Image(1000);
             string path = WriteFile("fw.bin", image);
@@ -212,6 +242,7 @@ namespace dravoro.Tests
                 PumpUntil(() => Get<SkinButton>(page, "mBtnStartICP").Text == "开 始 升 级");
                 string log = Get<RichTextBox>(page, "mTextLogcat").Text;
                 Assert.Contains(success, log);
+                Assert.Contains(written, log);
                 Assert.DoesNotContain("失败", log);
                 Assert.Equal("100%", Get<Label>(page, "mLabParcent").Text);
                 main.Close();
@@ -260,6 +291,24 @@ namespace dravoro.Tests
             Assert.False(Get<ProgressBar>(page, "mProgressBar").Visible);
             Assert.DoesNotContain("跳转app", log.Text);
             main.Close();
+        }
+
+        [Fact]
+        public void Closing_the_program_while_a_large_file_is_shown_ends_the_open_quietly()
+        {
+            UpgradeForm page = OpenPage(out MainForm main);
+            string path = WriteFile("big.bin", Image(64 * 1024));
+            Exception error = null;
+            // On its own thread, as 打开文件 opens it.
+            System.Threading.Thread open = new System.Threading.Thread(() =>
+            {
+                try { Call(page, "OpenBinorHexFile", path); } catch (Exception e) { error = e; }
+            });
+            open.Start();
+            PumpUntil(() => Get<RichTextBox>(page, "mRichTextBin").TextLength > 0);
+            main.Close();
+            PumpUntil(() => !open.IsAlive);
+            Assert.Null(error);
         }
 
         [Fact]
