@@ -214,8 +214,9 @@ namespace dravoro
                 // decimal fraction: 5000 bytes shows as "4.904 K byte".
                 mTextFileSize.Text = (mHexorBinFileInformation.uCodeFileSize / 1024).ToString() + "." + (mHexorBinFileInformation.uCodeFileSize % 1024).ToString() + " K byte";
                 mTextStartAddr.Text = "0x" + String.Format("{0:X4}", mHexorBinFileInformation.uCodeFileStartAddr).PadLeft(4, '0');
-                mLabReaderVersion.Text += " " + mHexorBinFileInformation.filePath;
+                mLabReaderVersion.Text = "固件名 :  " + mHexorBinFileInformation.filePath;
                 mTextFileName.Text = mHexorBinFileInformation.fileName;
+                mRichTextBin.Clear();
             }
         }
         #endregion
@@ -322,7 +323,7 @@ namespace dravoro
                 charData = rLine.ToCharArray();
                 // A line not starting with ':' stops reading. If no end record has been seen by
                 // then, the parse fails.
-                if (charData[0] != ':')//判断是否是HEX文件格式  
+                if (charData.Length == 0 || charData[0] != ':')//判断是否是HEX文件格式  
                 {
                     break;
                 }
@@ -385,6 +386,8 @@ namespace dravoro
 
             if (!bEndofFile) //如果缺少结束标志，返回错误
             {
+                fileStreamHex.Close();
+                streamReaderHex.Close();
                 return false;
             }
             mHexorBinFileInformation.uCodeFileType = 1;                  //hex文件类型=1
@@ -394,6 +397,7 @@ namespace dravoro
             // 0xFF0 + 16 = 0x1000 (4096) bytes.
             mHexorBinFileInformation.uCodeFileSize = addrEnd - addrStart + tmpAddrEnd;//文件实际大小=末尾地址-起始地址+最后一行数据长度
             mHexorBinFileInformation.cFileBuffer = mBinFileData;
+            Array.Clear(mBinFileData, 0, mBinFileData.Length);
 
             byte mDataSum = 0;
             bEndofFile = false;
@@ -401,6 +405,7 @@ namespace dravoro
             uint asciiCount = 0;
             extendData = 0;
             fileStreamHex.Seek(0, SeekOrigin.Begin);
+            streamReaderHex.DiscardBufferedData();
             while (!bEndofFile)
             {
                 rLine = streamReaderHex.ReadLine();                                         //读取一行数据  
@@ -408,7 +413,7 @@ namespace dravoro
                 if (rLine == null)  //判空，当行数据为空时  
                     break;
                 charData = rLine.ToCharArray();
-                if (charData[0] != ':')//判断是否是HEX文件格式  
+                if (charData.Length == 0 || charData[0] != ':')//判断是否是HEX文件格式  
                 {
                     break;
                 }
