@@ -78,11 +78,12 @@ namespace dravoro
         /// </summary>
         void OpenBinorHexFile(object filePath)
         {
+            mIsOpenFile = false;
             mHexorBinFileInformation.fileName = Path.GetFullPath((string)filePath);
             mHexorBinFileInformation.filePath = Path.GetFileNameWithoutExtension((string)filePath);
-            // The extension minus its dot is compared case-sensitively with "hex". Anything else,
-            // including ".HEX", is read as BIN.
-            if (Path.GetExtension((string)filePath).Substring(1, Path.GetExtension((string)filePath).Length - 1).Equals(("hex")))
+            // The extension, dot included, is compared case-sensitively with ".hex". Anything else,
+            // including ".HEX" or no extension, is read as BIN.
+            if (Path.GetExtension((string)filePath).Equals(".hex"))
             {
                 if (!ParseHexFiletoBin((string)filePath))
                 {
@@ -181,6 +182,10 @@ namespace dravoro
         {
             if (this.InvokeRequired)
             {
+                lock (mLockObject)
+                {
+                    if (mIsClosing) return; //正在关闭
+                }
                 DelegateAppendTextBin appendTestBin = new DelegateAppendTextBin(AppendTestBin);
                 this.Invoke(appendTestBin, new object[] { appendString });
             }
@@ -196,6 +201,10 @@ namespace dravoro
         {
             if (this.InvokeRequired)
             {
+                lock (mLockObject)
+                {
+                    if (mIsClosing) return; //正在关闭
+                }
                 DelegateShowBinInformation showBinInformation = new DelegateShowBinInformation(ShowBinInformation);
                 this.Invoke(showBinInformation, new object[] { });
             }
@@ -205,8 +214,9 @@ namespace dravoro
                 // decimal fraction: 5000 bytes shows as "4.904 K byte".
                 mTextFileSize.Text = (mHexorBinFileInformation.uCodeFileSize / 1024).ToString() + "." + (mHexorBinFileInformation.uCodeFileSize % 1024).ToString() + " K byte";
                 mTextStartAddr.Text = "0x" + String.Format("{0:X4}", mHexorBinFileInformation.uCodeFileStartAddr).PadLeft(4, '0');
-                mLabReaderVersion.Text += " " + mHexorBinFileInformation.filePath;
+                mLabReaderVersion.Text = "固件名 :  " + mHexorBinFileInformation.filePath;
                 mTextFileName.Text = mHexorBinFileInformation.fileName;
+                mRichTextBin.Clear();
             }
         }
         #endregion
@@ -258,7 +268,9 @@ namespace dravoro
             }
             catch (IOException)
             {
-                fileStream.Close();
+                fileStream?.Close();
+                MessageBox.Show("读取文件失败 !");
+                return false;
             }
             // A plain byte sum. It reaches at most 2,080,768 × 255, about 530 million, so it
             // cannot wrap a uint.
@@ -292,7 +304,15 @@ namespace dravoro
             uint tmpAddrEnd = 0; //临时地址末尾
             char[] charData = null;
 
-            FileStream fileStreamHex = new FileStream(filePath, FileMode.Open, FileAccess.Read);
+            FileStream fileStreamHex = null;
+            try
+            {
+                fileStreamHex = new FileStream(filePath, FileMode.Open, FileAccess.Read);
+            }
+            catch (IOException)
+            {
+                return false;
+            }
             StreamReader streamReaderHex = new StreamReader(fileStreamHex, Encoding.Default);
             while (!bEndofFile)
             {
@@ -303,7 +323,7 @@ namespace dravoro
                 charData = rLine.ToCharArray();
                 // A line not starting with ':' stops reading. If no end record has been seen by
                 // then, the parse fails.
-                if (charData[0] != ':')//判断是否是HEX文件格式  
+                if (charData.Length == 0 || charData[0] != ':')//判断是否是HEX文件格式  
                 {
                     break;
                 }
@@ -366,6 +386,8 @@ namespace dravoro
 
             if (!bEndofFile) //如果缺少结束标志，返回错误
             {
+                fileStreamHex.Close();
+                streamReaderHex.Close();
                 return false;
             }
             mHexorBinFileInformation.uCodeFileType = 1;                  //hex文件类型=1
@@ -375,6 +397,7 @@ namespace dravoro
             // 0xFF0 + 16 = 0x1000 (4096) bytes.
             mHexorBinFileInformation.uCodeFileSize = addrEnd - addrStart + tmpAddrEnd;//文件实际大小=末尾地址-起始地址+最后一行数据长度
             mHexorBinFileInformation.cFileBuffer = mBinFileData;
+            Array.Clear(mBinFileData, 0, mBinFileData.Length);
 
             byte mDataSum = 0;
             bEndofFile = false;
@@ -382,6 +405,7 @@ namespace dravoro
             uint asciiCount = 0;
             extendData = 0;
             fileStreamHex.Seek(0, SeekOrigin.Begin);
+            streamReaderHex.DiscardBufferedData();
             while (!bEndofFile)
             {
                 rLine = streamReaderHex.ReadLine();                                         //读取一行数据  
@@ -389,7 +413,7 @@ namespace dravoro
                 if (rLine == null)  //判空，当行数据为空时  
                     break;
                 charData = rLine.ToCharArray();
-                if (charData[0] != ':')//判断是否是HEX文件格式  
+                if (charData.Length == 0 || charData[0] != ':')//判断是否是HEX文件格式  
                 {
                     break;
                 }
@@ -896,8 +920,8 @@ namespace dravoro
                     step = 5;
                     UpdateProgressBar(step);
                     Thread.Sleep(100);
-                    // This path writes in 48-byte chunks at offset hasRw. Each chunk is copied
-                    // into writeData before it is sent.
+                    // This path writes in 48-byte chunks at offset hasRw, the last one holding
+                    // what is left. Each chunk is copied into writeData before it is sent.
                     len = 48;//每次写48个字节;
                     lastStep = 0;
                     xLen2 = (int)mHexorBinFileInformation.uCodeFileSize; //保存bin文件的大小
@@ -910,7 +934,7 @@ namespace dravoro
                         }
                         else           //剩余大小不超过单次写入大小
                         {
-                            n = (byte)len;
+                            n = (byte)xLen2;
                             xLen2 = 0;
                         }
                         for (i = 0; i < n; i++)//将文件数据赋予中间数组
