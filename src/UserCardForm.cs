@@ -807,7 +807,7 @@ namespace dravoro
                         WriteLogcat(DateTime.Now.ToString() + " 发卡成功！", 0);
                         UsbHidHelper.ControlBuzzerTest(mAddr, mBeepSetTime, 1); // 蜂鸣器响
 
-                        // The largest number of the Wiegand mode is issued: a further one would not fit.
+                        // The mode's largest number is issued: the next one would not fit.
                         if (mICodeUserCurrentCardUID > mICodeUserCardMaxUID) break; // 退出
 
                         // 检测100*15 == 1500ms
