@@ -9,7 +9,7 @@ using static dravoro.Tests.TestSupport;
 
 namespace dravoro.Tests
 {
-    /// <summary>Issue 6: config cards created, modified, read and recycled on 配置卡发卡.</summary>
+    /// <summary>Config cards created, modified, read and recycled on 配置卡发卡.</summary>
     public class CfgCardTests : IDisposable
     {
         private static readonly string[] Combos = { "mComWgMode", "mComWgBitWidth", "mComWgByteWidth", "mComWgCheckBit",

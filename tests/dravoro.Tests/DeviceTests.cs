@@ -8,7 +8,7 @@ using static dravoro.Tests.TestSupport;
 namespace dravoro.Tests
 {
     /// <summary>
-    /// Issue 3: the 设备操作, 工作参数 and 安全参数 pages on the reader's versions, serial number,
+    /// The 设备操作, 工作参数 and 安全参数 pages on the reader's versions, serial number,
     /// address, copyright, communication and work modes, work parameters and factory keys.
     /// </summary>
     public class DeviceTests : IDisposable

@@ -8,7 +8,7 @@ using static dravoro.Tests.TestSupport;
 
 namespace dravoro.Tests
 {
-    /// <summary>Issue 4: 发芯片 (HDPsamHelper's chain), the PSAM page and the TypeA APDU page.</summary>
+    /// <summary>发芯片 (HDPsamHelper's chain), the PSAM page and the TypeA APDU page.</summary>
     public class PsamTests : IDisposable
     {
         private readonly MainForm mMain = new MainForm();

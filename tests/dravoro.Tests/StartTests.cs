@@ -7,7 +7,7 @@ using static dravoro.Tests.TestSupport;
 
 namespace dravoro.Tests
 {
-    /// <summary>Issue 2: the connection window, the main window's menu and the message box.</summary>
+    /// <summary>The connection window, the main window's menu and the message box.</summary>
     public class StartTests
     {
         /// <summary>Runs the action and closes the main window the connection form opens with its close icon.</summary>

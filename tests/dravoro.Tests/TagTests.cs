@@ -8,7 +8,7 @@ using static dravoro.Tests.TestSupport;
 namespace dravoro.Tests
 {
     /// <summary>
-    /// Issue 5: G1 (ISO15693) tags on 普通标签操作, 用户卡发卡 (single and batch) and 安全标签读写.
+    /// G1 (ISO15693) tags on 普通标签操作, 用户卡发卡 (single and batch) and 安全标签读写.
     /// The tag on the reader is chosen by the file named in ICREADER_FIELD, restored at the end.
     /// </summary>
     public class TagTests : IDisposable

@@ -10,7 +10,7 @@ using static dravoro.Tests.TestSupport;
 
 namespace dravoro.Tests
 {
-    /// <summary>Issue 7: the upgrade page opens BIN and HEX files and upgrades the reader.</summary>
+    /// <summary>The upgrade page opens BIN and HEX files and upgrades the reader.</summary>
     public class UpgradeTests : IDisposable
     {
         private readonly string mDir = Path.Combine(Path.GetTempPath(), "dravoro-upgrade-" + Guid.NewGuid().ToString("N"));
