@@ -105,7 +105,7 @@ namespace dravoro
             // The array is passed by reference to its first element, with 255 as its capacity; at
             // most 10 blocks of 4 bytes are read.
             int nResult = UsbHidHelper.ISO15693Read(0, 0, StartBlock, BlockCount, ref data[0], ref data[0], ref dlen, 255);
-            if (nResult != 0)
+            if (nResult != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 WriteLogcat("读取数据失败", nResult);
                 return;
@@ -148,7 +148,7 @@ namespace dravoro
             byte [] data = new byte[255];
 
             int nResult = UsbHidHelper.ISO15693Inventory(0, 16, 0, 0, ref data[0], ref data[0]);
-            if (nResult != 0)
+            if (nResult != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 // The field is cleared on failure so an earlier UID is not taken for the current
                 // card.
@@ -229,7 +229,7 @@ namespace dravoro
 
             // 写卡
             int nRet = UsbHidHelper.ISO15693Write(0, 0, StartBlock, BlockCount, ref data[0], ref data[0], (byte)data.Length);
-            if (nRet != 0)
+            if (nRet != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 WriteLogcat("写数据失败", nRet);
                 return;
@@ -268,7 +268,7 @@ namespace dravoro
 
             // ulen reports how many bytes of uid are valid, and only those are shown.
             int nResult = UsbHidHelper.GetModuleSupportCardUID(0, ref uid[0], ref ulen, ref ucate, (byte)uid.Length);
-            if (nResult != 0)
+            if (nResult != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 mTextUID.Text = "";
                 WriteLogcat("获取设备支持卡片UID失败", nResult);

@@ -519,7 +519,7 @@ namespace dravoro
 				int ret;
 				// Every card operation first sets the issuer's work mode and stops if that fails.
 				ret = UsbHidHelper.SetWorkmode(mAddr, 0);
-				if (ret != 0)
+				if (ret != UsbHidHelper.DEVICE_ERROR_OK)
 				{
 					WriteLogcat ("设置工作模式，失败", ret);
 					return;
@@ -529,7 +529,7 @@ namespace dravoro
 				byte[] keyA = Utils.HexStringToByteArray(UIUtils.GetKey());
 				WriteLogcat("请稍等...", 0);
 				ret = UsbHidHelper.CreateConfigCard(keyA, ref cfg);
-				if (ret != 0)
+				if (ret != UsbHidHelper.DEVICE_ERROR_OK)
 				{
 					WriteLogcat ("创建配置卡，失败", ret);
 					return;
@@ -599,7 +599,7 @@ namespace dravoro
 			try
 			{
 				int ret = UsbHidHelper.SetWorkmode(mAddr, 0);
-				if (ret != 0)
+				if (ret != UsbHidHelper.DEVICE_ERROR_OK)
 				{
 					WriteLogcat ("设置工作模式，失败", ret);
 					return;
@@ -608,7 +608,7 @@ namespace dravoro
 				byte[] keyA = Utils.HexStringToByteArray(UIUtils.GetKey());
 				WriteLogcat("请稍等...", 0);
 				ret = UsbHidHelper.ModifyConfigCard(keyA, ref cfg);
-				if (ret != 0)
+				if (ret != UsbHidHelper.DEVICE_ERROR_OK)
 				{
 					WriteLogcat ("修改配置卡，失败", ret);
 					return;
@@ -654,7 +654,7 @@ namespace dravoro
 			{
 				int ret;
 				ret = UsbHidHelper.SetWorkmode(mAddr, 0);
-				if (ret != 0)
+				if (ret != UsbHidHelper.DEVICE_ERROR_OK)
 				{
 					WriteLogcat ("设置工作模式，失败", ret);
 					return;
@@ -663,7 +663,7 @@ namespace dravoro
 				byte[] keyA = new byte[8];
 				WriteLogcat("请稍等...", 0);
 				ret = UsbHidHelper.ReadConfigCard(keyA, ref cfg);
-				if (ret != 0)
+				if (ret != UsbHidHelper.DEVICE_ERROR_OK)
 				{
 					WriteLogcat ("读配置卡，失败", ret);
 					return;
@@ -803,14 +803,14 @@ namespace dravoro
 			try
 			{
 				int ret = UsbHidHelper.SetWorkmode(mAddr, 0);
-				if (ret != 0)
+				if (ret != UsbHidHelper.DEVICE_ERROR_OK)
 				{
 					WriteLogcat ("设置工作模式，失败", ret);
 					return;
 				}
 				WriteLogcat("请稍等...", 0);
 				ret = UsbHidHelper.ResetConfigCard();
-				if (ret != 0)
+				if (ret != UsbHidHelper.DEVICE_ERROR_OK)
 				{
 					WriteLogcat ("回收配置卡，失败", ret);
 					return;
@@ -873,7 +873,7 @@ namespace dravoro
 					// Passes the first element by reference with length 8, so the call reads all
 					// eight key bytes from the array start.
 					ret = UsbHidHelper.ISO693SETFactoyParam_VendorCode(0, ref mEF_03.muCode[0], 8);
-					if (ret != 0)
+					if (ret != UsbHidHelper.DEVICE_ERROR_OK)
 					{
 						return false;
 					}
@@ -881,7 +881,7 @@ namespace dravoro
 				if (WithUserKey)
 				{
 					ret = UsbHidHelper.ISO693SETFactoyParam_UserCode(0, ref mEF_04.userCode[0], 8);
-					if (ret != 0)
+					if (ret != UsbHidHelper.DEVICE_ERROR_OK)
 					{
 						return false;
 					}

@@ -54,7 +54,7 @@ namespace dravoro
             // The first element is passed by reference so the device call can write into the
             // array. 255 is the buffer capacity.
             int result = UsbHidHelper.GetSoftwareVersion(0, ref version[0], 255);
-            if (result != 0)
+            if (result != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 this.mTextSoftwareVersion.Text = "";
 
@@ -98,7 +98,7 @@ namespace dravoro
             byte[] version = new byte[255];
 
             int result = UsbHidHelper.GetHardwareVersion(0, ref version[0], 255);
-            if (result != 0)
+            if (result != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 this.mTextHardwareVersion.Text = "";
 
@@ -135,7 +135,7 @@ namespace dravoro
             // The device reports how many bytes are valid, and only that many are shown.
             int result = UsbHidHelper.GetReaderSerialNum(0, ref serialNumber[0], ref length,
                 (byte)serialNumber.Length);
-            if (result != 0)
+            if (result != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 this.mTextGetSerialNumber.Text = "";
                 WriteLogcat("获取器件序列号失败", result);
@@ -154,7 +154,7 @@ namespace dravoro
             byte[] devAddress = new byte[255];
             // The address is a single byte, and only the first element is read.
             int result = UsbHidHelper.GetDevAddress(0, ref devAddress[0]);
-            if (result != 0)
+            if (result != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 this.mTextGetAddr.Text = "";
                 WriteLogcat("获取器件通讯地址失败", result);
@@ -213,7 +213,7 @@ namespace dravoro
             }
 
             int result = UsbHidHelper.SetReaderSerialNum(0, ref serialNumber[0], 8);
-            if (result != 0)
+            if (result != UsbHidHelper.DEVICE_ERROR_OK)
             {
               
                 WriteLogcat("设置器件序列号失败", result);
@@ -260,7 +260,7 @@ namespace dravoro
             }
 
             int result = UsbHidHelper.SetDevAddress(0, address);
-            if (result != 0)
+            if (result != UsbHidHelper.DEVICE_ERROR_OK)
             {
                
                 WriteLogcat("设置器件通讯地址失败", result);
@@ -278,7 +278,7 @@ namespace dravoro
             byte length = 0;
             byte[] version = new byte[255];
             int result = UsbHidHelper.GetCopyrightInformations(ref version[0], ref length, (byte)version.Length);
-            if (result != 0)
+            if (result != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 WriteLogcat("获取公司版权信息失败", result);
                 return;
@@ -350,7 +350,7 @@ namespace dravoro
             byte mode = (byte)index;
 
             int result = UsbHidHelper.ExchangeRandom(0, mode);
-            if (result != 0)
+            if (result != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 WriteLogcat("设置通讯模式失败", result);
                 return;

@@ -55,7 +55,7 @@ namespace dravoro
             byte[] recvBuf = new byte[255];
             byte[] atr;
 
-            if (UsbHidHelper.PsamCpuReset(0, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamCpuReset(0, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -75,7 +75,7 @@ namespace dravoro
             byte[] recvBuf = new byte[255];
             byte[] atr;
 
-            if (UsbHidHelper.PsamCpuReset2(0, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamCpuReset2(0, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -95,7 +95,7 @@ namespace dravoro
             byte[] recvBuf = new byte[255];
             byte[] data = new byte[] { 0x00, 0x84, 0x00, 0x00, 0x08 };
 
-            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -108,7 +108,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -129,7 +129,7 @@ namespace dravoro
             byte[] recvBuf = new byte[255];
             byte[] data = new byte[] { 0x00, 0xA4, 0x00, 0x00, 0x02, 0xDF, 0x20 };
 
-            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -142,7 +142,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -164,7 +164,7 @@ namespace dravoro
             byte[] recvBuf = new byte[255];
             byte[] data = new byte[] { 0x80, 0x1A, 0x1A, 0xBA, 0x00 };
 
-            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -177,7 +177,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -215,7 +215,7 @@ namespace dravoro
             Array.Copy(iv, 0, data, 8, iv.Length);
 
 
-            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 13, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 13, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -228,7 +228,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -267,7 +267,7 @@ namespace dravoro
                 data[13 + i] = 0;
             }
 
-            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 21, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 21, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -280,7 +280,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -314,7 +314,7 @@ namespace dravoro
 
             Array.Copy(vd, 0, data, 5, 8);
 
-            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 13, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 13, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -327,7 +327,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -348,7 +348,7 @@ namespace dravoro
             byte recvLen = 0;
             byte[] recvBuf = new byte[255];
             byte[] data = new byte[] { 0x00, 0xA4, 0x00, 0x00, 0x02, 0xDF, 0x20 };
-            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -361,7 +361,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -381,7 +381,7 @@ namespace dravoro
             byte recvLen = 0;
             byte[] recvBuf = new byte[255];
             byte[] data = new byte[] { 0xbf, 0xe6, 0x00, 0x00, 0x04, 0x25, 0x01, 0xa1, 0x00, 0x00 };
-            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -394,7 +394,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -428,7 +428,7 @@ namespace dravoro
 
             Array.Copy(transferKey, 0, data, 5, transferKey.Length);
 
-            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 37, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 37, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -441,7 +441,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -462,7 +462,7 @@ namespace dravoro
             byte recvLen = 0;
             byte[] recvBuf = new byte[255];
             byte[] data = new byte[] { 0xbf, 0xe6, 0x00, 0x00, 0x04, 0x01, 0x42, 0x01, 0x00, 0x00 };
-            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -475,7 +475,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -509,7 +509,7 @@ namespace dravoro
 
             Array.Copy(masterKey, 0, data, 5, masterKey.Length);
 
-            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 37, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 37, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -522,7 +522,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -543,7 +543,7 @@ namespace dravoro
             byte recvLen = 0;
             byte[] recvBuf = new byte[255];
             byte[] data = new byte[] { 0xbf, 0xe6, 0x00, 0x00, 0x04, 0x01, 0x22, 0x02, 0x00, 0x00 };
-            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -556,7 +556,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -589,7 +589,7 @@ namespace dravoro
 
             Array.Copy(securityMasterKey, 0, data, 5, securityMasterKey.Length);
 
-            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 37, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 37, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -602,7 +602,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -632,7 +632,7 @@ namespace dravoro
 
             Array.Copy(iv, 0, data, 8, iv.Length);
 
-            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -645,7 +645,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -666,7 +666,7 @@ namespace dravoro
             byte recvLen = 0;
             byte[] recvBuf = new byte[255];
             byte[] data = new byte[] { 0xbf, 0xe6, 0x00, 0x02, 0x03, 0x00, 0x00, 0x00, 0x00 };
-            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -679,7 +679,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -712,7 +712,7 @@ namespace dravoro
 
             Array.Copy(masterKey, 0, data, 5, masterKey.Length);
 
-            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 37, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 37, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -725,7 +725,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -747,7 +747,7 @@ namespace dravoro
             byte[] recvBuf = new byte[255];
             byte[] data = new byte[] { 0x00, 0xA4, 0x00, 0x00, 0x00 };
 
-            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -761,7 +761,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -782,7 +782,7 @@ namespace dravoro
             byte recvLen = 0;
             byte[] recvBuf = new byte[255];
             byte[] data = new byte[] { 0xbf, 0xe6, 0x00, 0x00, 0x04, 0x25, 0x01, 0xb4, 0x00, 0x00 };
-            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -795,7 +795,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -828,7 +828,7 @@ namespace dravoro
 
             Array.Copy(b4Key, 0, data, 5, b4Key.Length);
 
-            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 37, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 37, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -841,7 +841,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -870,7 +870,7 @@ namespace dravoro
 
             Array.Copy(iv, 0, data, 8, iv.Length);
 
-            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -883,7 +883,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -903,7 +903,7 @@ namespace dravoro
             byte recvLen = 0;
             byte[] recvBuf = new byte[255];
             byte[] data = new byte[] { 0xbf, 0xe6, 0x00, 0x02, 0x03, 0x00, 0x00, 0x00, 0x00 };
-            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer(0, ref data[0], (byte)data.Length, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -916,7 +916,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }
@@ -949,7 +949,7 @@ namespace dravoro
 
             Array.Copy(mfMasterKey, 0, data, 5, mfMasterKey.Length);
 
-            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 37, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+            if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 37, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 return null;
             }
@@ -962,7 +962,7 @@ namespace dravoro
                 data[3] = 0x00;
                 data[4] = recvBuf[recvLen - 1];
 
-                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != 0)
+                if (UsbHidHelper.PsamApduTransfer2(0, ref data[0], 5, ref recvBuf[0], ref recvLen, (byte)recvBuf.Length) != UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     return null;
                 }

@@ -124,12 +124,12 @@ namespace dravoro
                         }
                     // Codes -13, -15, -19 and -20 replace the caller's text with a fixed message.
                     // Any other nonzero flag keeps the caller's text.
-                    case -13:
+                    case UsbHidHelper.DEVICE_ERROR_TIMEOUT:
                         {
                             logcat = "超时！";
                             break;
                         }
-                    case -15:
+                    case UsbHidHelper.DEVICE_ERROR_NO_CONNECT:
                         {
                             logcat = "设备未连接！";
                             break;

@@ -77,7 +77,7 @@ namespace dravoro
 
         private void WriteCardThread()
         {
-            if (UsbHidHelper.ISO15693WriteForSecurity(0, mWriteBlock, ref mWriteStream[0]) != 0)
+            if (UsbHidHelper.ISO15693WriteForSecurity(0, mWriteBlock, ref mWriteStream[0]) != UsbHidHelper.DEVICE_ERROR_OK)
                 WriteLogcat("写数据失败", 1);
             else
                 WriteLogcat("写数据成功", 0);
@@ -124,7 +124,7 @@ namespace dravoro
             // The 0xFF capacity matches the array length, and passing element 0 by ref hands over
             // the start of the array.
             int ret = UsbHidHelper.ISO15693ReadForSecurity(0, mReadBlock, ref pBlockInfo[0], ref len, 0xFF);
-            if (ret != 0)
+            if (ret != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 // Clears the read box so an earlier value does not remain after a failed read.
                 ShowMessage(0, "");

@@ -8,7 +8,7 @@ namespace dravoro
     /// </summary>
     public class UpdateHelper
     {
-        public const int DEVICE_ERROR_TIMEOUT = -13;
+        public const int DEVICE_ERROR_TIMEOUT = UsbHidHelper.DEVICE_ERROR_TIMEOUT;
 
         private const string DLL = "ICReader.dll";
 

@@ -692,7 +692,7 @@ namespace dravoro
             while (icpWaitTime > 0)
             {
                 ret = UsbHidHelper.USBHidInitCommunicate();
-                if (ret == 0)
+                if (ret == UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     break;
                 }
@@ -738,14 +738,14 @@ namespace dravoro
                 for (icpLoop = 0; icpLoop < 0x0f; icpLoop++)
                 {
                     ret = UpdateHelper.HostConnectModule();
-                    if (ret == 0)
+                    if (ret == UsbHidHelper.DEVICE_ERROR_OK)
                     {
                         isNeedSwitch = true;
                         break;
                     }
                     // The reply length comes back in n, and versionStr keeps just those bytes.
                     ret = UpdateHelper.GetBootladerVersion(0, ref xData[0], ref n, (byte)xLen);
-                    if (ret == 0)
+                    if (ret == UsbHidHelper.DEVICE_ERROR_OK)
                     {
                         versionStr = Utils.GetSubArray(xData, 0, n);
                         isNeedSwitch = false;
@@ -764,7 +764,7 @@ namespace dravoro
                 {
                     // sync packno
                     ret = UpdateHelper.HostSyncPackno();
-                    if (ret != 0)
+                    if (ret != UsbHidHelper.DEVICE_ERROR_OK)
                     {
                         str = (ret == UpdateHelper.DEVICE_ERROR_TIMEOUT) ? "同步包号超时..." : "同步包号失败...";
                         WriteLogcat(str, 1);
@@ -773,7 +773,7 @@ namespace dravoro
                     }
                     // get bootloader version
                     ret = UpdateHelper.HostGetBootloaderVersion(ref xData[0]);
-                    if (ret != 0)
+                    if (ret != UsbHidHelper.DEVICE_ERROR_OK)
                     {
                         str = (ret == UpdateHelper.DEVICE_ERROR_TIMEOUT) ? "获取bootloader版本号超时..." : "获取bootloader版本号失败...";
                         WriteLogcat(str, 1);
@@ -788,7 +788,7 @@ namespace dravoro
                     step = 3;
                     UpdateProgressBar(step);
                     ret = UpdateHelper.HostGetBootLoaderID(ref xData[0], ref n);
-                    if (ret != 0)
+                    if (ret != UsbHidHelper.DEVICE_ERROR_OK)
                     {
                         str = (ret == UpdateHelper.DEVICE_ERROR_TIMEOUT) ? "获取bootloader ID 超时..." : "获取bootloader ID 失败...";
                         WriteLogcat(str, 1);
@@ -799,7 +799,7 @@ namespace dravoro
                     // 读取配置字
                     int[] configData = new int[8];
                     ret = UpdateHelper.HostReadConfig(ref configData[0]);
-                    if (ret != 0)
+                    if (ret != UsbHidHelper.DEVICE_ERROR_OK)
                     {
                         str = (ret == UpdateHelper.DEVICE_ERROR_TIMEOUT) ? "获取bootloader 配置超时..." : "获取bootloader 配置失败...";
                         WriteLogcat(str, 1);
@@ -813,7 +813,7 @@ namespace dravoro
                     Thread.Sleep(100);
                     // 同步包号  
                     ret = UpdateHelper.HostSyncPackno();
-                    if (ret != 0)
+                    if (ret != UsbHidHelper.DEVICE_ERROR_OK)
                     {
                         str = (ret == UpdateHelper.DEVICE_ERROR_TIMEOUT) ? "同步超时..." : "同步失败...";
                         WriteLogcat(str, 1);
@@ -830,7 +830,7 @@ namespace dravoro
                     while (mReadLen < mHexorBinFileInformation.uCodeFileSize)
                     {
                         ret = UpdateHelper.LoadingAppDataStream(0x00, mHexorBinFileInformation.uCodeFileSize, mReadLen, ref mBinFileData[mReadLen], ref mWrittenLength);
-                        if (ret != 0)
+                        if (ret != UsbHidHelper.DEVICE_ERROR_OK)
                         {
                             str = (ret == UpdateHelper.DEVICE_ERROR_TIMEOUT) ? "下载固件超时..." : "下载固件失败...";
                             WriteLogcat(str, 1);
@@ -866,7 +866,7 @@ namespace dravoro
                     UpdateProgressBar(step);
                     Thread.Sleep(100);
                     ret = UpdateHelper.HostBootJumpApp();
-                    if (ret != 0)
+                    if (ret != UsbHidHelper.DEVICE_ERROR_OK)
                     {
                         str = (ret == UpdateHelper.DEVICE_ERROR_TIMEOUT) ? "跳转app超时..." : "跳转app失败 ...";
                         WriteLogcat(str, 1);
@@ -907,7 +907,7 @@ namespace dravoro
                     WriteLogcat("正在擦除Flash, 请稍等 ... ... ", 0);
                     icpWaitTime = Environment.TickCount;
                     ret = UsbHidHelper.EarseFlashApp(0x00);   //擦除Flash
-                    if (ret != 0)
+                    if (ret != UsbHidHelper.DEVICE_ERROR_OK)
                     {
                         str = (ret == UsbHidHelper.DEVICE_ERROR_TIMEOUT) ? "擦除App 超时..." : "擦除App 失败...";
                         WriteLogcat(str, 1);
@@ -949,7 +949,7 @@ namespace dravoro
                         {
                             ret = UsbHidHelper.WriteFlash(0, hasRw, n, ref writeData[0], n);            //其他型号写入程序
                         }
-                        if (ret != 0)
+                        if (ret != UsbHidHelper.DEVICE_ERROR_OK)
                         {
                             str = (ret == UsbHidHelper.DEVICE_ERROR_TIMEOUT) ? "写Flash 超时..." : "写Flash 失败...";
                             WriteLogcat(str, 1);
@@ -1002,7 +1002,7 @@ namespace dravoro
                     {
                         ret = UsbHidHelper.CheckBootloader(0x00, 0x00, mHexorBinFileInformation.uCodeFileSize, checkData);//校验bootloader数据
                     }
-                    if (ret != 0)
+                    if (ret != UsbHidHelper.DEVICE_ERROR_OK)
                     {
                         str = (ret == UsbHidHelper.DEVICE_ERROR_TIMEOUT) ? "数据校验 超时..." : "数据校验 失败...";
                         WriteLogcat(str, 1);
@@ -1015,7 +1015,7 @@ namespace dravoro
                     step = 99;
                     UpdateProgressBar(step);
                     ret = UsbHidHelper.SwitchApp((byte)0x00);      //复位设备使得新程序启动
-                    if (ret != 0)
+                    if (ret != UsbHidHelper.DEVICE_ERROR_OK)
                     {
                         str = (ret == UsbHidHelper.DEVICE_ERROR_TIMEOUT) ? "跳转App超时..." : "跳转App失败...";
                         WriteLogcat(str, 1);
@@ -1033,7 +1033,7 @@ namespace dravoro
                     while (icpWaitTime > 0)
                     {
                         ret = UsbHidHelper.USBHidInitCommunicate();
-                        if (ret == 0)
+                        if (ret == UsbHidHelper.DEVICE_ERROR_OK)
                             break;   //找到设备
                         Thread.Sleep(200);
                         icpWaitTime--;//每次扫描间隔200毫秒

@@ -691,7 +691,7 @@ namespace dravoro
                     }
 
                     result = UsbHidHelper.GetModuleSupportCardUID(mAddr, ref buffer[0], ref bufferLength, ref snLength, 255);
-                    if (result != 0)
+                    if (result != UsbHidHelper.DEVICE_ERROR_OK)
                     {
                         // An unplugged device ends the loop. Any other error is treated as no card
                         // present and retried after 750 ms.

@@ -217,7 +217,7 @@ namespace dravoro
 
             int ret = UsbHidHelper.SetWorkmode(0, workMode);
 
-            if (ret != 0)
+            if (ret != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 WriteLogcat("设置工作模式失败", ret);
                 return;
@@ -235,7 +235,7 @@ namespace dravoro
             byte workMode = 0;
             int ret = UsbHidHelper.GetWorkmode(0, ref workMode);
 
-            if (ret != 0)
+            if (ret != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 WriteLogcat("获取工作模式失败", ret);
                 return;
@@ -293,7 +293,7 @@ namespace dravoro
             byte length = 0;
             int ret = UsbHidHelper.GetModuleAutoWorkParameters(0,ref parameters[0],ref length,255);
 
-            if (ret != 0)
+            if (ret != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 WriteLogcat("获取参数失败",ret);
                 return;
@@ -466,7 +466,7 @@ namespace dravoro
 
             int ret = UsbHidHelper.SetAutoModuleWorkParameters(0,ref mParameters[0],mParametersLength);
 
-            if (ret != 0)
+            if (ret != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 WriteLogcat("设置工作参数失败", ret);
                 return;

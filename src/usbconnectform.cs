@@ -132,8 +132,7 @@ namespace dravoro
                 if (mIsUpdate)
                 {
                     #region 判断加载模式 判断连接设备
-                    int miRet = UsbHidHelper.USBHidInitCommunicate();
-                    if (miRet == 0)
+                    if (UsbHidHelper.USBHidInitCommunicate() == UsbHidHelper.DEVICE_ERROR_OK)
                     {
                         Thread.Sleep(500);
                         ShowConnectedState(0);
@@ -143,7 +142,7 @@ namespace dravoro
                     }
                     #endregion
                 }
-                else if (UsbHidHelper.USBHidInitCommunicate() == 0)
+                else if (UsbHidHelper.USBHidInitCommunicate() == UsbHidHelper.DEVICE_ERROR_OK)
                 {
                     Thread.Sleep(20);
                     UpdateHelper.SwitchApp(0);

@@ -164,7 +164,7 @@ namespace dravoro.FormUI
             }
 
             int retval = UsbHidHelper.ISO693SETFactoyParam(0, ref factoryCode[0], 16);
-            if (retval != 0)
+            if (retval != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 WriteLogcat("设置厂商密钥失败", retval);
                 return;
@@ -186,7 +186,7 @@ namespace dravoro.FormUI
             byte paramLength = 0;
             byte[] factoryCode = new byte[16];
             int retval = UsbHidHelper.ISO693GETFactoyParam(0, ref factoryCode[0], ref paramLength, 16);
-            if (retval != 0)
+            if (retval != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 WriteLogcat("获取密钥失败", retval);
                 return;
