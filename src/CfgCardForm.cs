@@ -746,8 +746,7 @@ namespace dravoro
 
 					this.mComKeyBoardMode.SelectedIndex = item.ButonLigthMode;
 
-					EF_12 tmpITem = cfg.eF_12;
-					cb_KeyBoard_WG_Mode.SelectedIndex = tmpITem.KeyOutbit;
+					cb_KeyBoard_WG_Mode.SelectedIndex = cfg.eF_12.KeyOutbit;
 
 					mode = item.TypeASelect;
 					this.mCBtnMifare.Checked = (mode & 0x01) > 0 ? true : false;
@@ -778,8 +777,7 @@ namespace dravoro
 					this.mTextFactoryCode.Text = Utils.ByteArrayToHexString(item1.muCode);
 
 
-					var item2 = cfg.eF_04;
-					this.mTextUserCode.Text = Utils.ByteArrayToHexString(item2.userCode);
+					this.mTextUserCode.Text = Utils.ByteArrayToHexString(cfg.eF_04.userCode);
 				}
 				catch (Exception e)
 				{

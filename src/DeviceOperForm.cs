@@ -343,11 +343,9 @@ namespace dravoro
         /// <param name="e"></param>
         private void btn_SetCommMode_Click(object sender, EventArgs e)
         {
-            var index = this.cb_CommMode.SelectedIndex;
-
             // The mode byte is the combo box index: 0 for 明文模式 and 1 for 密文模式. The item order set
             // in the Load handler must stay in step with this.
-            byte mode = (byte)index;
+            byte mode = (byte)this.cb_CommMode.SelectedIndex;
 
             int result = UsbHidHelper.ExchangeRandom(0, mode);
             if (result != UsbHidHelper.DEVICE_ERROR_OK)

@@ -1446,8 +1446,7 @@ namespace dravoro
             string HexString = string.Empty;
             for (int i = nIndex; i < nIndex + nLen; i++)
             {
-                string aa = string.Format("{0:X2}", btAryHex[i]);
-                HexString += aa;
+                HexString += string.Format("{0:X2}", btAryHex[i]);
             }
             return HexString;
         }

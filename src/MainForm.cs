@@ -189,8 +189,7 @@ namespace dravoro
                 int buttonH = mLabBtnCreateConfigerCard.Height;
                 // A config type of 1 is the only one that keeps the full menu and sets
                 // GlobalValue.mIsAdmin.
-                int ct = UIUtils.GetCfgType();
-                if (ct == 1)
+                if (UIUtils.GetCfgType() == 1)
                 {
                     GlobalValue.mIsAdmin = true;
                 }

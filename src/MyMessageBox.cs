@@ -265,7 +265,7 @@ namespace dravoro
         {
             PictureBox pictureBoxTemp = (PictureBox)sender;
             // Hover colour for the close button. MouseLeave sets it back to transparent.
-            pictureBoxTemp.BackColor = System.Drawing.Color.FromArgb((int)(((byte)(57))), (int)(((byte)(147))), (int)(((byte)(234))));
+            pictureBoxTemp.BackColor = System.Drawing.Color.FromArgb(57, 147, 234);
         }
         /// <summary>
         /// 关闭按钮按下

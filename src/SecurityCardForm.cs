@@ -105,10 +105,8 @@ namespace dravoro
                 MyMessageBox.ShowWarning("请选择块地址！");
                 return;
             }
-            int iValue = 0;
             // Same mapping as for writing: index 1 is block 9.
-            iValue = mCommStartReadBlock.SelectedIndex + 8;
-            mReadBlock = (byte)iValue;
+            mReadBlock = (byte)(mCommStartReadBlock.SelectedIndex + 8);
             lock (mLockObject)
             {
                 mIsReading = true;

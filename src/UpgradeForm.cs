@@ -33,7 +33,7 @@ namespace dravoro
         /// 2032 × 1024 = 2,080,768 bytes. Both the read buffer and the HEX offset check use this
         /// bound.
         /// </summary>
-        private static uint MAX_BIN_FILE_SIZE = (uint)(2032 * 1024); // byte    //最大BIN文件大小                  
+        private static uint MAX_BIN_FILE_SIZE = 2032 * 1024; // byte    //最大BIN文件大小                  
 
         /// <summary>
         /// mStopScan stays true while an upgrade thread should keep running; the stop button,
@@ -224,7 +224,7 @@ namespace dravoro
         #region 加载Bin文件信息
         bool GetBinFileAtribute(string filePath)
         {
-            uint binFileRealSize = 0, sum = 0; //二进制文件真实大小
+            uint binFileRealSize = 0; //二进制文件真实大小
             FileStream fileStream = null;
             mHexorBinFileInformation.uCodeFileCheckSum = 0;  //文件校验初始化为0 
             mHexorBinFileInformation.uCodeFileSize = 0;      //文件大小初始化为0
@@ -274,8 +274,7 @@ namespace dravoro
             }
             // A plain byte sum. It reaches at most 2,080,768 × 255, about 530 million, so it
             // cannot wrap a uint.
-            sum = CheckSum(mBinFileData, 0, binFileRealSize);//检查文件的校验和
-            mHexorBinFileInformation.uCodeFileCheckSum = sum;
+            mHexorBinFileInformation.uCodeFileCheckSum = CheckSum(mBinFileData, 0, binFileRealSize);//检查文件的校验和
             fileStream.Close();
             return true;
         }
@@ -402,7 +401,6 @@ namespace dravoro
             byte mDataSum = 0;
             bEndofFile = false;
             addrFlag = 0;
-            uint asciiCount = 0;
             extendData = 0;
             fileStreamHex.Seek(0, SeekOrigin.Begin);
             streamReaderHex.DiscardBufferedData();
@@ -427,7 +425,7 @@ namespace dravoro
                             // The record checksum starts with the count, both address bytes and
                             // the type. It uses the 16-bit address as read, before the extended
                             // base is added below.
-                            mDataSum = (byte)((byte)byteCount + (byte)((byte)(byteAddress >> 8)) + (byte)byteAddress + (byte)addrField);
+                            mDataSum = (byte)((byte)byteCount + (byte)(byteAddress >> 8) + (byte)byteAddress + (byte)addrField);
                             if (addrFlag == 0x02)
                             {
                                 byteAddress = (extendData << 4) + byteAddress;
@@ -447,8 +445,7 @@ namespace dravoro
                             }
                             byte hData = 0;
 
-                            asciiCount = byteCount;
-                            for (uint j = 0; j < asciiCount; j++)
+                            for (uint j = 0; j < byteCount; j++)
                             {
                                 // Data bytes start at character 9, two hex digits each. The
                                 // checksum byte follows them at 9 + 2 × count.
@@ -461,7 +458,7 @@ namespace dravoro
                             // data. Count 02, address 0000, type 00 and data 01 02 sum to 0x05, so
                             // the expected byte is 0xFB.
                             mDataSum = (byte)(-mDataSum);
-                            if ((byte)HexStringtoDec(charData, 9 + 2 * (int)asciiCount, 2) != mDataSum)  //相当于校验和
+                            if ((byte)HexStringtoDec(charData, 9 + 2 * (int)byteCount, 2) != mDataSum)  //相当于校验和
                             {
                                 MessageBox.Show("校验错误 !");
                                 fileStreamHex.Close();
@@ -508,8 +505,7 @@ namespace dravoro
                 tmp += charData[start + i].ToString();
             }
             string[] byteStr = Utils.StringToStringArray(tmp, 2);
-            int byteStrLen = byteStr.Length;
-            tmpByte = Utils.StringArrayToByteArray(byteStr, byteStrLen);
+            tmpByte = Utils.StringArrayToByteArray(byteStr, byteStr.Length);
             // Bytes are combined most significant first: {0x12, 0x34} becomes 0x1234. Four
             // characters give a 16-bit value and two give a byte.
             dec += tmpByte[0]; //转换成十进制数
@@ -837,7 +833,7 @@ namespace dravoro
                             StopAutoIcp();
                             return;
                         }
-                        mReadLen += (uint)mWrittenLength;//读文件，偏移文件大小
+                        mReadLen += mWrittenLength;//读文件，偏移文件大小
                         hasRw += (int)mWrittenLength; //已经写的数据大小
 
                         // The download maps onto 5–95 %: 5000 of 10000 bytes gives 5 + 45 = 50.
@@ -956,7 +952,7 @@ namespace dravoro
                             StopAutoIcp();
                             return;
                         }
-                        hasRw += (int)n;//分批写入的长度
+                        hasRw += n;//分批写入的长度
                         // Uses the same 5–95 % mapping as the other path.
                         step = 5 + (hasRw * 90) / (int)mHexorBinFileInformation.uCodeFileSize;//进度条的比率
                         UpdateProgressBar(step);
@@ -1014,7 +1010,7 @@ namespace dravoro
 
                     step = 99;
                     UpdateProgressBar(step);
-                    ret = UsbHidHelper.SwitchApp((byte)0x00);      //复位设备使得新程序启动
+                    ret = UsbHidHelper.SwitchApp(0x00);      //复位设备使得新程序启动
                     if (ret != UsbHidHelper.DEVICE_ERROR_OK)
                     {
                         str = (ret == UsbHidHelper.DEVICE_ERROR_TIMEOUT) ? "跳转App超时..." : "跳转App失败...";

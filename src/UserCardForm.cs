@@ -390,8 +390,7 @@ namespace dravoro
             // Rebuilding the list resets the start byte to 0 on every mode change, since an old
             // offset may no longer fit the new width.
             mCom15693StartByte.Items.Clear();
-            string sitem = " --请选择起始字节--";
-            mCom15693StartByte.Items.Add(sitem);
+            mCom15693StartByte.Items.Add(" --请选择起始字节--");
             // Keeps startByte + wgBytes within the 8 bytes of two blocks. wgBytes is sel + 2, so
             // WG26 (sel 1, 3 bytes) offers start bytes 0 to 5 and WG66 (sel 6, 8 bytes) offers
             // only 0.

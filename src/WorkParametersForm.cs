@@ -550,8 +550,7 @@ namespace dravoro
 
             // Stays 0 if no Wiegand mode is selected.
             byte val = 0;
-            int wgMode = mComWgMode.SelectedIndex;
-            switch (wgMode)
+            switch (mComWgMode.SelectedIndex)
             {
                 case 0:
                     val = 26;
