@@ -47,7 +47,7 @@ namespace dravoro
             this.mTextGetSerialNumber = new CCWin.SkinControl.SkinTextBox();
             this.mBtnGetSerilaNum = new CCWin.SkinControl.SkinButton();
             this.skinPanel7 = new CCWin.SkinControl.SkinPanel();
-            this.mTextVersion = new CCWin.SkinControl.SkinTextBox();
+            this.mTextCopyright = new CCWin.SkinControl.SkinTextBox();
             this.mBtnGetInfo = new CCWin.SkinControl.SkinButton();
             this.skinPanel2 = new CCWin.SkinControl.SkinPanel();
             this.mTextHardwareVersion = new CCWin.SkinControl.SkinTextBox();
@@ -434,7 +434,7 @@ namespace dravoro
             // 
             this.skinPanel7.BackColor = System.Drawing.Color.Transparent;
             this.skinPanel7.BorderColor = System.Drawing.Color.Gainsboro;
-            this.skinPanel7.Controls.Add(this.mTextVersion);
+            this.skinPanel7.Controls.Add(this.mTextCopyright);
             this.skinPanel7.Controls.Add(this.mBtnGetInfo);
             this.skinPanel7.ControlState = CCWin.SkinClass.ControlState.Normal;
             this.skinPanel7.DownBack = null;
@@ -445,45 +445,45 @@ namespace dravoro
             this.skinPanel7.Size = new System.Drawing.Size(718, 87);
             this.skinPanel7.TabIndex = 81;
             // 
-            // mTextVersion
+            // mTextCopyright
             // 
-            this.mTextVersion.BackColor = System.Drawing.Color.Transparent;
-            this.mTextVersion.DownBack = null;
-            this.mTextVersion.Icon = null;
-            this.mTextVersion.IconIsButton = false;
-            this.mTextVersion.IconMouseState = CCWin.SkinClass.ControlState.Normal;
-            this.mTextVersion.IsPasswordChat = '\0';
-            this.mTextVersion.IsSystemPasswordChar = false;
-            this.mTextVersion.Lines = new string[0];
-            this.mTextVersion.Location = new System.Drawing.Point(13, 50);
-            this.mTextVersion.Margin = new System.Windows.Forms.Padding(0);
-            this.mTextVersion.MaxLength = 32767;
-            this.mTextVersion.MinimumSize = new System.Drawing.Size(28, 28);
-            this.mTextVersion.MouseBack = null;
-            this.mTextVersion.MouseState = CCWin.SkinClass.ControlState.Normal;
-            this.mTextVersion.Multiline = false;
-            this.mTextVersion.Name = "mTextVersion";
-            this.mTextVersion.NormlBack = null;
-            this.mTextVersion.Padding = new System.Windows.Forms.Padding(5);
-            this.mTextVersion.ReadOnly = false;
-            this.mTextVersion.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.mTextVersion.Size = new System.Drawing.Size(693, 28);
-            this.mTextVersion.SkinTxt.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.mTextVersion.SkinTxt.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.mTextVersion.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.mTextVersion.SkinTxt.ForeColor = System.Drawing.Color.DimGray;
-            this.mTextVersion.SkinTxt.Location = new System.Drawing.Point(5, 5);
-            this.mTextVersion.SkinTxt.Name = "BaseText";
-            this.mTextVersion.SkinTxt.Size = new System.Drawing.Size(683, 16);
-            this.mTextVersion.SkinTxt.TabIndex = 0;
-            this.mTextVersion.SkinTxt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.mTextVersion.SkinTxt.WaterColor = System.Drawing.Color.LightGray;
-            this.mTextVersion.SkinTxt.WaterText = "版权信息";
-            this.mTextVersion.TabIndex = 90;
-            this.mTextVersion.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.mTextVersion.WaterColor = System.Drawing.Color.LightGray;
-            this.mTextVersion.WaterText = "版权信息";
-            this.mTextVersion.WordWrap = true;
+            this.mTextCopyright.BackColor = System.Drawing.Color.Transparent;
+            this.mTextCopyright.DownBack = null;
+            this.mTextCopyright.Icon = null;
+            this.mTextCopyright.IconIsButton = false;
+            this.mTextCopyright.IconMouseState = CCWin.SkinClass.ControlState.Normal;
+            this.mTextCopyright.IsPasswordChat = '\0';
+            this.mTextCopyright.IsSystemPasswordChar = false;
+            this.mTextCopyright.Lines = new string[0];
+            this.mTextCopyright.Location = new System.Drawing.Point(13, 50);
+            this.mTextCopyright.Margin = new System.Windows.Forms.Padding(0);
+            this.mTextCopyright.MaxLength = 32767;
+            this.mTextCopyright.MinimumSize = new System.Drawing.Size(28, 28);
+            this.mTextCopyright.MouseBack = null;
+            this.mTextCopyright.MouseState = CCWin.SkinClass.ControlState.Normal;
+            this.mTextCopyright.Multiline = false;
+            this.mTextCopyright.Name = "mTextCopyright";
+            this.mTextCopyright.NormlBack = null;
+            this.mTextCopyright.Padding = new System.Windows.Forms.Padding(5);
+            this.mTextCopyright.ReadOnly = false;
+            this.mTextCopyright.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.mTextCopyright.Size = new System.Drawing.Size(693, 28);
+            this.mTextCopyright.SkinTxt.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.mTextCopyright.SkinTxt.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mTextCopyright.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.mTextCopyright.SkinTxt.ForeColor = System.Drawing.Color.DimGray;
+            this.mTextCopyright.SkinTxt.Location = new System.Drawing.Point(5, 5);
+            this.mTextCopyright.SkinTxt.Name = "BaseText";
+            this.mTextCopyright.SkinTxt.Size = new System.Drawing.Size(683, 16);
+            this.mTextCopyright.SkinTxt.TabIndex = 0;
+            this.mTextCopyright.SkinTxt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.mTextCopyright.SkinTxt.WaterColor = System.Drawing.Color.LightGray;
+            this.mTextCopyright.SkinTxt.WaterText = "版权信息";
+            this.mTextCopyright.TabIndex = 90;
+            this.mTextCopyright.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.mTextCopyright.WaterColor = System.Drawing.Color.LightGray;
+            this.mTextCopyright.WaterText = "版权信息";
+            this.mTextCopyright.WordWrap = true;
             // 
             // mBtnGetInfo
             // 
@@ -807,7 +807,7 @@ namespace dravoro
         private System.Windows.Forms.Label label1;
         private CCWin.SkinControl.SkinTextBox mTextGetSerialNumber;
         private CCWin.SkinControl.SkinTextBox mTextHardwareVersion;
-        private CCWin.SkinControl.SkinTextBox mTextVersion;
+        private CCWin.SkinControl.SkinTextBox mTextCopyright;
         private CCWin.SkinControl.SkinTextBox mTextGetAddr;
         private CCWin.SkinControl.SkinTextBox mTextSetSerialNumber;
         private CCWin.SkinControl.SkinTextBox mTextSetAddr;

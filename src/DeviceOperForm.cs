@@ -276,8 +276,8 @@ namespace dravoro
                 return;
 
             byte length = 0;
-            byte[] version = new byte[255];
-            int result = UsbHidHelper.GetCopyrightInformations(ref version[0], ref length, (byte)version.Length);
+            byte[] encrypted = new byte[255];
+            int result = UsbHidHelper.GetCopyrightInformations(ref encrypted[0], ref length, (byte)encrypted.Length);
             if (result != UsbHidHelper.DEVICE_ERROR_OK)
             {
                 WriteLogcat("获取公司版权信息失败", result);
@@ -302,20 +302,20 @@ namespace dravoro
             {
                 // Each call decrypts one 8-byte block at offset 8*i of the reply into the same
                 // offset of the output buffer.
-                UsbHidHelper.Triple3DESDecrypt(ref m_pDesKey[0], ref version[8 * i], ref ouput[8 * i]);
+                UsbHidHelper.Triple3DESDecrypt(ref m_pDesKey[0], ref encrypted[8 * i], ref ouput[8 * i]);
             }
 
-            byte[] buffer1;
-            buffer1 = new byte[length];
+            byte[] plain;
+            plain = new byte[length];
             // Only the first length bytes are kept, so the padding left in the last block is not
             // decoded as text.
-            Array.Copy(ouput, 0, buffer1, 0, length);
+            Array.Copy(ouput, 0, plain, 0, length);
 
             try
             {
                 // Encoding.Default is the system ANSI code page, so the text shown depends on the
                 // machine's locale.
-                this.mTextVersion.Text = Encoding.Default.GetString(buffer1);
+                this.mTextCopyright.Text = Encoding.Default.GetString(plain);
             }
             catch (Exception)
             {

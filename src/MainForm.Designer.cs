@@ -46,7 +46,7 @@ namespace dravoro
             this.lab_CfgCard = new System.Windows.Forms.Label();
             this.mLabUserCardIssue = new System.Windows.Forms.Label();
             this.mLabSecurityCard = new System.Windows.Forms.Label();
-            this.mLabBtnCreateUserCard = new System.Windows.Forms.Label();
+            this.mLabBtnCard = new System.Windows.Forms.Label();
             this.panel7 = new System.Windows.Forms.Panel();
             this.label8 = new System.Windows.Forms.Label();
             this.pictureBox4 = new System.Windows.Forms.PictureBox();
@@ -56,7 +56,7 @@ namespace dravoro
             this.lab_Psam = new System.Windows.Forms.Label();
             this.mLabSecurityParameters = new System.Windows.Forms.Label();
             this.mLabBtnParameters = new System.Windows.Forms.Label();
-            this.mLabBtnCreateConfigerCard = new System.Windows.Forms.Label();
+            this.mLabBtnDeviceOper = new System.Windows.Forms.Label();
             this.panel5 = new System.Windows.Forms.Panel();
             this.label5 = new System.Windows.Forms.Label();
             this.pictureBox3 = new System.Windows.Forms.PictureBox();
@@ -186,9 +186,9 @@ namespace dravoro
             this.mLabBtnAbout.TabIndex = 1;
             this.mLabBtnAbout.Text = "关于软件";
             this.mLabBtnAbout.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.mLabBtnAbout.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseDown);
-            this.mLabBtnAbout.MouseLeave += new System.EventHandler(this.mLabBtnPersonalMan_MouseLeave);
-            this.mLabBtnAbout.MouseMove += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseMove);
+            this.mLabBtnAbout.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseDown);
+            this.mLabBtnAbout.MouseLeave += new System.EventHandler(this.MenuEntry_MouseLeave);
+            this.mLabBtnAbout.MouseMove += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseMove);
             // 
             // mLabBtnUpgradeReader
             // 
@@ -201,9 +201,9 @@ namespace dravoro
             this.mLabBtnUpgradeReader.TabIndex = 1;
             this.mLabBtnUpgradeReader.Text = "在线升级";
             this.mLabBtnUpgradeReader.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.mLabBtnUpgradeReader.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseDown);
-            this.mLabBtnUpgradeReader.MouseLeave += new System.EventHandler(this.mLabBtnPersonalMan_MouseLeave);
-            this.mLabBtnUpgradeReader.MouseMove += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseMove);
+            this.mLabBtnUpgradeReader.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseDown);
+            this.mLabBtnUpgradeReader.MouseLeave += new System.EventHandler(this.MenuEntry_MouseLeave);
+            this.mLabBtnUpgradeReader.MouseMove += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseMove);
             // 
             // mPBtnHelp
             // 
@@ -258,7 +258,7 @@ namespace dravoro
             this.mMangePanel.Controls.Add(this.lab_CfgCard);
             this.mMangePanel.Controls.Add(this.mLabUserCardIssue);
             this.mMangePanel.Controls.Add(this.mLabSecurityCard);
-            this.mMangePanel.Controls.Add(this.mLabBtnCreateUserCard);
+            this.mMangePanel.Controls.Add(this.mLabBtnCard);
             this.mMangePanel.Dock = System.Windows.Forms.DockStyle.Top;
             this.mMangePanel.Location = new System.Drawing.Point(0, 282);
             this.mMangePanel.Name = "mMangePanel";
@@ -276,9 +276,9 @@ namespace dravoro
             this.lab_CfgCard.TabIndex = 33;
             this.lab_CfgCard.Text = "配置卡发卡";
             this.lab_CfgCard.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lab_CfgCard.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseDown);
-            this.lab_CfgCard.MouseLeave += new System.EventHandler(this.mLabBtnPersonalMan_MouseLeave);
-            this.lab_CfgCard.MouseMove += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseMove);
+            this.lab_CfgCard.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseDown);
+            this.lab_CfgCard.MouseLeave += new System.EventHandler(this.MenuEntry_MouseLeave);
+            this.lab_CfgCard.MouseMove += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseMove);
             // 
             // mLabUserCardIssue
             // 
@@ -291,9 +291,9 @@ namespace dravoro
             this.mLabUserCardIssue.TabIndex = 32;
             this.mLabUserCardIssue.Text = "用户卡发卡";
             this.mLabUserCardIssue.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.mLabUserCardIssue.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseDown);
-            this.mLabUserCardIssue.MouseLeave += new System.EventHandler(this.mLabBtnPersonalMan_MouseLeave);
-            this.mLabUserCardIssue.MouseMove += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseMove);
+            this.mLabUserCardIssue.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseDown);
+            this.mLabUserCardIssue.MouseLeave += new System.EventHandler(this.MenuEntry_MouseLeave);
+            this.mLabUserCardIssue.MouseMove += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseMove);
             // 
             // mLabSecurityCard
             // 
@@ -306,24 +306,24 @@ namespace dravoro
             this.mLabSecurityCard.TabIndex = 34;
             this.mLabSecurityCard.Text = "安全标签读写";
             this.mLabSecurityCard.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.mLabSecurityCard.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseDown);
-            this.mLabSecurityCard.MouseLeave += new System.EventHandler(this.mLabBtnPersonalMan_MouseLeave);
-            this.mLabSecurityCard.MouseMove += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseMove);
+            this.mLabSecurityCard.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseDown);
+            this.mLabSecurityCard.MouseLeave += new System.EventHandler(this.MenuEntry_MouseLeave);
+            this.mLabSecurityCard.MouseMove += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseMove);
             // 
-            // mLabBtnCreateUserCard
+            // mLabBtnCard
             // 
-            this.mLabBtnCreateUserCard.Dock = System.Windows.Forms.DockStyle.Top;
-            this.mLabBtnCreateUserCard.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.mLabBtnCreateUserCard.Location = new System.Drawing.Point(0, 0);
-            this.mLabBtnCreateUserCard.Name = "mLabBtnCreateUserCard";
-            this.mLabBtnCreateUserCard.Padding = new System.Windows.Forms.Padding(58, 0, 0, 0);
-            this.mLabBtnCreateUserCard.Size = new System.Drawing.Size(243, 35);
-            this.mLabBtnCreateUserCard.TabIndex = 1;
-            this.mLabBtnCreateUserCard.Text = "普通标签操作";
-            this.mLabBtnCreateUserCard.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.mLabBtnCreateUserCard.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseDown);
-            this.mLabBtnCreateUserCard.MouseLeave += new System.EventHandler(this.mLabBtnPersonalMan_MouseLeave);
-            this.mLabBtnCreateUserCard.MouseMove += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseMove);
+            this.mLabBtnCard.Dock = System.Windows.Forms.DockStyle.Top;
+            this.mLabBtnCard.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.mLabBtnCard.Location = new System.Drawing.Point(0, 0);
+            this.mLabBtnCard.Name = "mLabBtnCard";
+            this.mLabBtnCard.Padding = new System.Windows.Forms.Padding(58, 0, 0, 0);
+            this.mLabBtnCard.Size = new System.Drawing.Size(243, 35);
+            this.mLabBtnCard.TabIndex = 1;
+            this.mLabBtnCard.Text = "普通标签操作";
+            this.mLabBtnCard.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.mLabBtnCard.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseDown);
+            this.mLabBtnCard.MouseLeave += new System.EventHandler(this.MenuEntry_MouseLeave);
+            this.mLabBtnCard.MouseMove += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseMove);
             // 
             // panel7
             // 
@@ -379,7 +379,7 @@ namespace dravoro
             this.mSystemPanel.Controls.Add(this.lab_Psam);
             this.mSystemPanel.Controls.Add(this.mLabSecurityParameters);
             this.mSystemPanel.Controls.Add(this.mLabBtnParameters);
-            this.mSystemPanel.Controls.Add(this.mLabBtnCreateConfigerCard);
+            this.mSystemPanel.Controls.Add(this.mLabBtnDeviceOper);
             this.mSystemPanel.Dock = System.Windows.Forms.DockStyle.Top;
             this.mSystemPanel.Location = new System.Drawing.Point(0, 45);
             this.mSystemPanel.Name = "mSystemPanel";
@@ -397,9 +397,9 @@ namespace dravoro
             this.lab_TypeAApdu.TabIndex = 2;
             this.lab_TypeAApdu.Text = "TypeA APDU";
             this.lab_TypeAApdu.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lab_TypeAApdu.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseDown);
-            this.lab_TypeAApdu.MouseLeave += new System.EventHandler(this.mLabBtnPersonalMan_MouseLeave);
-            this.lab_TypeAApdu.MouseMove += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseMove);
+            this.lab_TypeAApdu.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseDown);
+            this.lab_TypeAApdu.MouseLeave += new System.EventHandler(this.MenuEntry_MouseLeave);
+            this.lab_TypeAApdu.MouseMove += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseMove);
             // 
             // lab_Psam
             // 
@@ -412,9 +412,9 @@ namespace dravoro
             this.lab_Psam.TabIndex = 1;
             this.lab_Psam.Text = "PSAM操作";
             this.lab_Psam.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lab_Psam.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseDown);
-            this.lab_Psam.MouseLeave += new System.EventHandler(this.mLabBtnPersonalMan_MouseLeave);
-            this.lab_Psam.MouseMove += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseMove);
+            this.lab_Psam.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseDown);
+            this.lab_Psam.MouseLeave += new System.EventHandler(this.MenuEntry_MouseLeave);
+            this.lab_Psam.MouseMove += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseMove);
             // 
             // mLabSecurityParameters
             // 
@@ -427,9 +427,9 @@ namespace dravoro
             this.mLabSecurityParameters.TabIndex = 0;
             this.mLabSecurityParameters.Text = "安全参数";
             this.mLabSecurityParameters.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.mLabSecurityParameters.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseDown);
-            this.mLabSecurityParameters.MouseLeave += new System.EventHandler(this.mLabBtnPersonalMan_MouseLeave);
-            this.mLabSecurityParameters.MouseMove += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseMove);
+            this.mLabSecurityParameters.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseDown);
+            this.mLabSecurityParameters.MouseLeave += new System.EventHandler(this.MenuEntry_MouseLeave);
+            this.mLabSecurityParameters.MouseMove += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseMove);
             // 
             // mLabBtnParameters
             // 
@@ -442,24 +442,24 @@ namespace dravoro
             this.mLabBtnParameters.TabIndex = 0;
             this.mLabBtnParameters.Text = "工作参数";
             this.mLabBtnParameters.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.mLabBtnParameters.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseDown);
-            this.mLabBtnParameters.MouseLeave += new System.EventHandler(this.mLabBtnPersonalMan_MouseLeave);
-            this.mLabBtnParameters.MouseMove += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseMove);
+            this.mLabBtnParameters.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseDown);
+            this.mLabBtnParameters.MouseLeave += new System.EventHandler(this.MenuEntry_MouseLeave);
+            this.mLabBtnParameters.MouseMove += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseMove);
             // 
-            // mLabBtnCreateConfigerCard
+            // mLabBtnDeviceOper
             // 
-            this.mLabBtnCreateConfigerCard.Dock = System.Windows.Forms.DockStyle.Top;
-            this.mLabBtnCreateConfigerCard.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.mLabBtnCreateConfigerCard.Location = new System.Drawing.Point(0, 0);
-            this.mLabBtnCreateConfigerCard.Name = "mLabBtnCreateConfigerCard";
-            this.mLabBtnCreateConfigerCard.Padding = new System.Windows.Forms.Padding(58, 0, 0, 0);
-            this.mLabBtnCreateConfigerCard.Size = new System.Drawing.Size(243, 35);
-            this.mLabBtnCreateConfigerCard.TabIndex = 0;
-            this.mLabBtnCreateConfigerCard.Text = "设备操作";
-            this.mLabBtnCreateConfigerCard.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.mLabBtnCreateConfigerCard.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseDown);
-            this.mLabBtnCreateConfigerCard.MouseLeave += new System.EventHandler(this.mLabBtnPersonalMan_MouseLeave);
-            this.mLabBtnCreateConfigerCard.MouseMove += new System.Windows.Forms.MouseEventHandler(this.mLabBtnPersonalMan_MouseMove);
+            this.mLabBtnDeviceOper.Dock = System.Windows.Forms.DockStyle.Top;
+            this.mLabBtnDeviceOper.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.mLabBtnDeviceOper.Location = new System.Drawing.Point(0, 0);
+            this.mLabBtnDeviceOper.Name = "mLabBtnDeviceOper";
+            this.mLabBtnDeviceOper.Padding = new System.Windows.Forms.Padding(58, 0, 0, 0);
+            this.mLabBtnDeviceOper.Size = new System.Drawing.Size(243, 35);
+            this.mLabBtnDeviceOper.TabIndex = 0;
+            this.mLabBtnDeviceOper.Text = "设备操作";
+            this.mLabBtnDeviceOper.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.mLabBtnDeviceOper.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseDown);
+            this.mLabBtnDeviceOper.MouseLeave += new System.EventHandler(this.MenuEntry_MouseLeave);
+            this.mLabBtnDeviceOper.MouseMove += new System.Windows.Forms.MouseEventHandler(this.MenuEntry_MouseMove);
             // 
             // panel5
             // 
@@ -603,13 +603,13 @@ namespace dravoro
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Panel panel4;
         private System.Windows.Forms.Panel mMangePanel;
-        private System.Windows.Forms.Label mLabBtnCreateUserCard;
+        private System.Windows.Forms.Label mLabBtnCard;
         private System.Windows.Forms.Panel panel7;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.PictureBox pictureBox4;
         private System.Windows.Forms.PictureBox mPBtnMangeCard;
         private System.Windows.Forms.Panel mSystemPanel;
-        private System.Windows.Forms.Label mLabBtnCreateConfigerCard;
+        private System.Windows.Forms.Label mLabBtnDeviceOper;
         private System.Windows.Forms.Panel panel5;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.PictureBox pictureBox3;

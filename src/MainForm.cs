@@ -14,7 +14,7 @@ namespace dravoro
         /// One collapse flag per side-menu section; only indexes 0 (system), 1 (card) and 2 (help)
         /// are used, and true means the section is hidden.
         /// </summary>
-        private bool[] mIsDown = new bool[10];
+        private bool[] mIsCollapsed = new bool[10];
         private DeviceOperForm mDeviceOperForm;
         private CfgCardForm mCfgCardForm;
         private WorkParametersForm mWorkParametersForm;
@@ -31,7 +31,7 @@ namespace dravoro
         /// A System.Timers.Timer raises Elapsed on a thread-pool thread, so anything it triggers
         /// must reach mLabStatus through Invoke.
         /// </summary>
-        private System.Timers.Timer mTimer2 = new System.Timers.Timer();
+        private System.Timers.Timer mStatusTimer = new System.Timers.Timer();
         public MainForm()
         {
             InitializeComponent();
@@ -88,15 +88,11 @@ namespace dravoro
         /// Runs on a pool thread. AutoReset is off, so the timer has stopped itself and the clear
         /// fires once; stopping it here could stop a countdown that a new message just restarted.
         /// </summary>
-        private void mTimer1_Tick(object sender, System.Timers.ElapsedEventArgs e)
+        private void mStatusTimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
-            WriteLogcat();
+            ClearLogcat();
         }
 
-        /// <summary>
-        /// A typed delegate picks the parameterless WriteLogcat overload, because the method group
-        /// alone is ambiguous.
-        /// </summary>
         private delegate void ClearLogcatDelegate();
 
         /// <summary>
@@ -108,8 +104,7 @@ namespace dravoro
             if (this.InvokeRequired)
             {
                 // Invoke is synchronous, so a worker thread waits here until the UI thread has
-                // updated the label. Action<String, int> selects this overload and not the
-                // parameterless one.
+                // updated the label.
                 this.Invoke(new Action<String, int>(WriteLogcat), new Object[] { logcat, flag });
             }
             else
@@ -149,21 +144,21 @@ namespace dravoro
                 mLabStatus.ForeColor = forecolor;
                 // Stop then Start restarts the countdown, so a new message always gets a full 2
                 // seconds even if an older one was about to clear.
-                mTimer2.Stop();
-                mTimer2.Start();
+                mStatusTimer.Stop();
+                mStatusTimer.Start();
             }
         }
 
-        public void WriteLogcat()
+        public void ClearLogcat()
         {
             // This is reached from the timer's pool thread and must marshal to the UI thread
             // before touching the label.
             if (this.InvokeRequired)
             {
-                ClearLogcatDelegate LogcatDelegate = new ClearLogcatDelegate(WriteLogcat);
+                ClearLogcatDelegate LogcatDelegate = new ClearLogcatDelegate(ClearLogcat);
                 this.Invoke(LogcatDelegate);
             }
-            else if (!mTimer2.Enabled)
+            else if (!mStatusTimer.Enabled)
             {
                 // A message written after the countdown ran out restarted it and keeps its 2 seconds.
                 mLabStatus.Text = "";
@@ -179,14 +174,14 @@ namespace dravoro
 
             // The interval and handler are set here, but the timer only starts on the first
             // WriteLogcat call.
-            mTimer2.Interval = 2000;
-            mTimer2.AutoReset = false;
-            mTimer2.Elapsed += mTimer1_Tick;
+            mStatusTimer.Interval = 2000;
+            mStatusTimer.AutoReset = false;
+            mStatusTimer.Elapsed += mStatusTimer_Elapsed;
             try
             {
                 // The designer gives each menu label a height of 35, so the collapsed panels below
                 // end up 70 pixels tall, which is two rows.
-                int buttonH = mLabBtnCreateConfigerCard.Height;
+                int buttonH = mLabBtnDeviceOper.Height;
                 // A config type of 1 is the only one that keeps the full menu and sets
                 // GlobalValue.mIsAdmin.
                 if (UIUtils.GetCfgType() == 1)
@@ -203,7 +198,7 @@ namespace dravoro
                     // so the panel shrinks to two rows. The panels are docked to the top, so the
                     // sections below move up.
                     mSystemPanel.Height = buttonH * 2;
-                    mLabBtnCreateUserCard.Visible = false;
+                    mLabBtnCard.Visible = false;
                     mLabSecurityCard.Visible = false;
                     // 用户卡发卡 and 配置卡发卡 are the two rows left here.
                     mMangePanel.Height = buttonH * 2;
@@ -228,16 +223,16 @@ namespace dravoro
             }
             // Hiding the top-docked panel pulls the later sections up. The arrow shows left when
             // collapsed and down when expanded.
-            if (!mIsDown[0])
+            if (!mIsCollapsed[0])
             {
                 mSystemPanel.Visible = false;
-                mIsDown[0] = true;
+                mIsCollapsed[0] = true;
                 mPBtnSystem.Image = Resources.left;
             }
             else
             {
                 mSystemPanel.Visible = true;
-                mIsDown[0] = false;
+                mIsCollapsed[0] = false;
                 mPBtnSystem.Image = Resources.down;
             }
         }
@@ -248,16 +243,16 @@ namespace dravoro
             {
                 return;
             }
-            if (!mIsDown[1])
+            if (!mIsCollapsed[1])
             {
                 mMangePanel.Visible = false;
-                mIsDown[1] = true;
+                mIsCollapsed[1] = true;
                 mPBtnMangeCard.Image = Resources.left;
             }
             else
             {
                 mMangePanel.Visible = true;
-                mIsDown[1] = false;
+                mIsCollapsed[1] = false;
                 mPBtnMangeCard.Image = Resources.down;
             }
         }
@@ -268,16 +263,16 @@ namespace dravoro
             {
                 return;
             }
-            if (!mIsDown[2])
+            if (!mIsCollapsed[2])
             {
                 mHelperPanel.Visible = false;
-                mIsDown[2] = true;
+                mIsCollapsed[2] = true;
                 mPHelpe.Image = Resources.left;
             }
             else
             {
                 mHelperPanel.Visible = true;
-                mIsDown[2] = false;
+                mIsCollapsed[2] = false;
                 mPHelpe.Image = Resources.down;
             }
         }
@@ -286,7 +281,7 @@ namespace dravoro
         /// Shared by every menu entry. The pressed colour is set for any mouse button, but
         /// navigation happens only on a left click.
         /// </summary>
-        private void mLabBtnPersonalMan_MouseDown(object sender, MouseEventArgs e)
+        private void MenuEntry_MouseDown(object sender, MouseEventArgs e)
         {
             Label nl = ((Label)sender);
             nl.BackColor = System.Drawing.Color.FromArgb(211, 211, 211);
@@ -305,13 +300,13 @@ namespace dravoro
             }
         }
 
-        private void mLabBtnPersonalMan_MouseLeave(object sender, EventArgs e)
+        private void MenuEntry_MouseLeave(object sender, EventArgs e)
         {
             Label nl = ((Label)sender);
             nl.BackColor = System.Drawing.Color.Transparent;
         }
 
-        private void mLabBtnPersonalMan_MouseMove(object sender, MouseEventArgs e)
+        private void MenuEntry_MouseMove(object sender, MouseEventArgs e)
         {
             Label nl = ((Label)sender);
             nl.BackColor = System.Drawing.Color.FromArgb(240, 240, 245);
@@ -322,11 +317,11 @@ namespace dravoro
         {
             // Every entry is first reset to regular DimGray. A new Font is needed because
             // FontStyle cannot be changed on an existing Font.
-            mLabBtnCreateConfigerCard.ForeColor = Color.DimGray;
-            mLabBtnCreateConfigerCard.Font = new Font(mLabBtnCreateConfigerCard.Font, FontStyle.Regular);
+            mLabBtnDeviceOper.ForeColor = Color.DimGray;
+            mLabBtnDeviceOper.Font = new Font(mLabBtnDeviceOper.Font, FontStyle.Regular);
 
-            mLabBtnCreateUserCard.ForeColor = Color.DimGray;
-            mLabBtnCreateUserCard.Font = new Font(mLabBtnCreateUserCard.Font, FontStyle.Regular);
+            mLabBtnCard.ForeColor = Color.DimGray;
+            mLabBtnCard.Font = new Font(mLabBtnCard.Font, FontStyle.Regular);
 
             mLabBtnParameters.ForeColor = Color.DimGray;
             mLabBtnParameters.Font = new Font(mLabBtnParameters.Font, FontStyle.Regular);
@@ -363,10 +358,10 @@ namespace dravoro
                 lab_CfgCard.Font = new Font(lab_CfgCard.Font, FontStyle.Bold);
                 ShowCfgCardForm();
             }
-            else if (mLabBtnCreateConfigerCard == label) // 设备操作
+            else if (mLabBtnDeviceOper == label) // 设备操作
             {
                 label.ForeColor = Color.Black;
-                mLabBtnCreateConfigerCard.Font = new Font(mLabBtnCreateConfigerCard.Font, FontStyle.Bold);
+                mLabBtnDeviceOper.Font = new Font(mLabBtnDeviceOper.Font, FontStyle.Bold);
                 ShowDeviceOperForm();
             }
             else if (mLabBtnParameters == label) // 工作参数
@@ -387,10 +382,10 @@ namespace dravoro
                 mLabBtnAbout.Font = new Font(mLabBtnAbout.Font, FontStyle.Bold);
                 ShowAboutForm();
             }
-            else if (mLabBtnCreateUserCard == label) // 普通标签操作
+            else if (mLabBtnCard == label) // 普通标签操作
             {
                 label.ForeColor = Color.Black;
-                mLabBtnCreateUserCard.Font = new Font(mLabBtnCreateUserCard.Font, FontStyle.Bold);
+                mLabBtnCard.Font = new Font(mLabBtnCard.Font, FontStyle.Bold);
                 ShowCardForm();
             }
             else if (mLabUserCardIssue == label) // 用户卡发卡

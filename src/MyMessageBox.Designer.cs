@@ -171,8 +171,8 @@ namespace dravoro
             this.skinPictureBox8.TabIndex = 29;
             this.skinPictureBox8.TabStop = false;
             this.skinPictureBox8.Click += new System.EventHandler(this.skinPictureBox8_Click);
-            this.skinPictureBox8.MouseLeave += new System.EventHandler(this.skinPictureBox7_MouseLeave);
-            this.skinPictureBox8.MouseMove += new System.Windows.Forms.MouseEventHandler(this.skinPictureBox7_MouseMove);
+            this.skinPictureBox8.MouseLeave += new System.EventHandler(this.skinPictureBox8_MouseLeave);
+            this.skinPictureBox8.MouseMove += new System.Windows.Forms.MouseEventHandler(this.skinPictureBox8_MouseMove);
             // 
             // panel2
             // 
@@ -217,7 +217,7 @@ namespace dravoro
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "MyMessageBox";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.mBtnOK_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.MyMessageBox_KeyDown);
             this.TitleColor = System.Drawing.Color.FromArgb(((int)(((byte)(49)))), ((int)(((byte)(135)))), ((int)(((byte)(215)))));
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.mPictureDis)).EndInit();

@@ -249,7 +249,7 @@ namespace dravoro
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void skinPictureBox7_MouseLeave(object sender, EventArgs e)
+        private void skinPictureBox8_MouseLeave(object sender, EventArgs e)
         {
             // The hover highlight is reset on the control that raised the event, not on a fixed
             // field.
@@ -261,7 +261,7 @@ namespace dravoro
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void skinPictureBox7_MouseMove(object sender, MouseEventArgs e)
+        private void skinPictureBox8_MouseMove(object sender, MouseEventArgs e)
         {
             PictureBox pictureBoxTemp = (PictureBox)sender;
             // Hover colour for the close button. MouseLeave sets it back to transparent.
@@ -283,7 +283,7 @@ namespace dravoro
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void mBtnOK_KeyDown(object sender, KeyEventArgs e)
+        private void MyMessageBox_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {

@@ -83,11 +83,11 @@ namespace dravoro
             {
                 return;
             }
-            // mStopScan is true while a scan runs, and the button then acts as stop. The toggle
-            // and the worker's check share this lock.
+            // While a scan runs the button acts as stop. The toggle and the worker's check share
+            // this lock.
             lock (mLockObject)//保证原子性操作  避免切换判断异常
             {
-                if (!mStopScan)
+                if (!mIsScanning)
                 {
                     // The main-window link is disabled during a scan, so it cannot open a second
                     // window mid-scan.
@@ -95,7 +95,7 @@ namespace dravoro
                     mProLoading.Show();
                     mBtnConDevice.Text = "停       止";
                     mBtnConDevice.ForeColor = Color.Red;
-                    mStopScan = true;
+                    mIsScanning = true;
                     mProLoading.Visible = true;
                     pic_ICO.Visible = false;
                     var tTh = new Thread(ThreadScanDevice);
@@ -107,7 +107,7 @@ namespace dravoro
                 }
                 else
                 {
-                    mStopScan = false;
+                    mIsScanning = false;
                     mLabJumpMainForm.Enabled = true;
                     mBtnConDevice.Text = "连 接 设 备";
                     mBtnConDevice.ForeColor = Color.WhiteSmoke;
@@ -170,7 +170,7 @@ namespace dravoro
                     }
                     // Cleared by the stop click, or by ShowConnectedState after any reported
                     // outcome.
-                    stopped = !mStopScan;
+                    stopped = !mIsScanning;
                 }
                 // Reported outside the lock: Invoke waits for the UI thread, which may be waiting
                 // for the lock in a click or closing handler.
@@ -245,7 +245,7 @@ namespace dravoro
                     {
                         mBtnConDevice.Enabled = false;
                     }
-                    mStopScan = false;
+                    mIsScanning = false;
                     // The timer clears the status text after its 1234 ms interval.
                     mTimer.Enabled = true;
                     mProLoading.Hide();
@@ -254,7 +254,7 @@ namespace dravoro
             }
         }
 
-        private bool mStopScan;
+        private bool mIsScanning;
 
         /// <summary>
         /// The scan the last start began; an older scan still running ends at its next check.
@@ -314,9 +314,9 @@ namespace dravoro
         {
             mIsConnectSuccessful = true;
             Hide();
-            var tConnectForm = new MainForm();
+            var tMainForm = new MainForm();
             // ShowDialog blocks until the main window closes, and only then does this form close.
-            tConnectForm.ShowDialog();
+            tMainForm.ShowDialog();
             Close();
         }
 

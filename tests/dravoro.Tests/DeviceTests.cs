@@ -28,7 +28,7 @@ namespace dravoro.Tests
 
         private DeviceOperForm Device()
         {
-            return OpenPage<DeviceOperForm>(mMain, "mLabBtnCreateConfigerCard");
+            return OpenPage<DeviceOperForm>(mMain, "mLabBtnDeviceOper");
         }
 
         private string Status
@@ -95,7 +95,7 @@ namespace dravoro.Tests
             DeviceOperForm page = Device();
             Click(page, "mBtnGetInfo_MouseUp");
             Assert.Equal("获取公司版权信息成功", Status);
-            Assert.Equal("Copyright (c) reader stand-in", Text(page, "mTextVersion"));
+            Assert.Equal("Copyright (c) reader stand-in", Text(page, "mTextCopyright"));
         }
 
         [Fact]

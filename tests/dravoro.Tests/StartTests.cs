@@ -158,12 +158,12 @@ namespace dravoro.Tests
             main.Show();
             Panel sub = Get<Panel>(main, "mSubPanel");
             var entries = new[] {
-                Tuple.Create("mLabBtnCreateConfigerCard", typeof(DeviceOperForm)),
+                Tuple.Create("mLabBtnDeviceOper", typeof(DeviceOperForm)),
                 Tuple.Create("mLabBtnParameters", typeof(WorkParametersForm)),
                 Tuple.Create("mLabSecurityParameters", typeof(FormUI.SecurityParametersForm)),
                 Tuple.Create("lab_Psam", typeof(PsamForm)),
                 Tuple.Create("lab_TypeAApdu", typeof(TypeAApduForm)),
-                Tuple.Create("mLabBtnCreateUserCard", typeof(CardForm)),
+                Tuple.Create("mLabBtnCard", typeof(CardForm)),
                 Tuple.Create("mLabUserCardIssue", typeof(UserCardForm)),
                 Tuple.Create("lab_CfgCard", typeof(CfgCardForm)),
                 Tuple.Create("mLabBtnUpgradeReader", typeof(UpgradeForm)),
@@ -172,13 +172,13 @@ namespace dravoro.Tests
             {
                 Label label = Get<Label>(main, entry.Item1);
                 Assert.True(label.Visible, entry.Item1);
-                Call(main, "mLabBtnPersonalMan_MouseDown", label, LeftClick);
+                Call(main, "MenuEntry_MouseDown", label, LeftClick);
                 Assert.IsType(entry.Item2, sub.Controls.Cast<Control>().Single());
             }
             Assert.Contains("dravoro", AllTexts(sub));
             Assert.Contains("版本：1.0.0", AllTexts(sub));
 
-            Call(main, "mLabBtnPersonalMan_MouseDown", Get<Label>(main, "lab_TypeAApdu"), LeftClick);
+            Call(main, "MenuEntry_MouseDown", Get<Label>(main, "lab_TypeAApdu"), LeftClick);
             ListBox commands = Get<ListBox>(sub.Controls[0], "lst_Commands");
             Assert.Contains(ApduCommandHelper.mGetRandom, commands.Items.Cast<string>());
             commands.SelectedItem = ApduCommandHelper.mGetRandom;
@@ -215,11 +215,11 @@ namespace dravoro.Tests
                 File.WriteAllText(path, saved.Replace("\"CfgType\": 1", "\"CfgType\": 0"));
                 MainForm main = new MainForm();
                 main.Show();
-                foreach (string hidden in new[] { "mLabSecurityParameters", "lab_Psam", "lab_TypeAApdu", "mLabBtnCreateUserCard" })
+                foreach (string hidden in new[] { "mLabSecurityParameters", "lab_Psam", "lab_TypeAApdu", "mLabBtnCard" })
                 {
                     Assert.False(Get<Label>(main, hidden).Visible, hidden);
                 }
-                Assert.True(Get<Label>(main, "mLabBtnCreateConfigerCard").Visible);
+                Assert.True(Get<Label>(main, "mLabBtnDeviceOper").Visible);
                 Assert.True(Get<Label>(main, "mLabUserCardIssue").Visible);
                 Assert.False(Static.GlobalValue.mIsAdmin);
                 main.Close();

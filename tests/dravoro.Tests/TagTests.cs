@@ -57,7 +57,7 @@ namespace dravoro.Tests
         [Fact]
         public void Tag_page_shows_the_uids_and_writes_and_reads_blocks()
         {
-            CardForm page = OpenPage<CardForm>(mMain, "mLabBtnCreateUserCard");
+            CardForm page = OpenPage<CardForm>(mMain, "mLabBtnCard");
             Click(page, "mBtnGetSupportUID_MouseUp");
             Assert.Equal("卡号： " + FixedUid + "  卡类型： G1 卡", Text(page, "mTextUID"));
             Click(page, "mGet156931_MouseUp");
@@ -160,7 +160,7 @@ namespace dravoro.Tests
         public void Without_a_tag_every_page_fails()
         {
             PutTag(null);
-            CardForm card = OpenPage<CardForm>(mMain, "mLabBtnCreateUserCard");
+            CardForm card = OpenPage<CardForm>(mMain, "mLabBtnCard");
             SetText(card, "mTextUID", "old");
             Click(card, "mBtnGetSupportUID_MouseUp");
             Assert.Equal("", Text(card, "mTextUID"));

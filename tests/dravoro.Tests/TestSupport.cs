@@ -45,7 +45,7 @@ namespace dravoro.Tests
         /// <summary>Opens a page through its menu entry in the main window, as a user does.</summary>
         public static T OpenPage<T>(MainForm main, string entry) where T : Form
         {
-            Call(main, "mLabBtnPersonalMan_MouseDown", Get<Label>(main, entry), LeftClick);
+            Call(main, "MenuEntry_MouseDown", Get<Label>(main, entry), LeftClick);
             return Assert.IsType<T>(Get<Panel>(main, "mSubPanel").Controls[0]);
         }
 
