@@ -28,8 +28,8 @@ namespace dravoro
             this.pictureBox3 = new System.Windows.Forms.PictureBox();
             this.panel5 = new System.Windows.Forms.Panel();
             this.pictureBox2 = new System.Windows.Forms.PictureBox();
-            this.mLabReaderVersion = new System.Windows.Forms.Label();
-            this.mLabReaderID = new System.Windows.Forms.Label();
+            this.mLabFirmwareName = new System.Windows.Forms.Label();
+            this.mLabDeviceModel = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.skinPanel1 = new CCWin.SkinControl.SkinPanel();
             this.mLabParcent = new System.Windows.Forms.Label();
@@ -274,27 +274,27 @@ namespace dravoro
             this.pictureBox2.TabIndex = 186;
             this.pictureBox2.TabStop = false;
             // 
-            // mLabReaderVersion
+            // mLabFirmwareName
             // 
-            this.mLabReaderVersion.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.mLabReaderVersion.AutoSize = true;
-            this.mLabReaderVersion.ForeColor = System.Drawing.Color.DimGray;
-            this.mLabReaderVersion.Location = new System.Drawing.Point(702, 308);
-            this.mLabReaderVersion.Name = "mLabReaderVersion";
-            this.mLabReaderVersion.Size = new System.Drawing.Size(55, 17);
-            this.mLabReaderVersion.TabIndex = 184;
-            this.mLabReaderVersion.Text = "固件名 : ";
+            this.mLabFirmwareName.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.mLabFirmwareName.AutoSize = true;
+            this.mLabFirmwareName.ForeColor = System.Drawing.Color.DimGray;
+            this.mLabFirmwareName.Location = new System.Drawing.Point(702, 308);
+            this.mLabFirmwareName.Name = "mLabFirmwareName";
+            this.mLabFirmwareName.Size = new System.Drawing.Size(55, 17);
+            this.mLabFirmwareName.TabIndex = 184;
+            this.mLabFirmwareName.Text = "固件名 : ";
             // 
-            // mLabReaderID
+            // mLabDeviceModel
             // 
-            this.mLabReaderID.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.mLabReaderID.AutoSize = true;
-            this.mLabReaderID.ForeColor = System.Drawing.Color.DimGray;
-            this.mLabReaderID.Location = new System.Drawing.Point(702, 277);
-            this.mLabReaderID.Name = "mLabReaderID";
-            this.mLabReaderID.Size = new System.Drawing.Size(79, 17);
-            this.mLabReaderID.TabIndex = 185;
-            this.mLabReaderID.Text = "发卡器型号 : ";
+            this.mLabDeviceModel.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.mLabDeviceModel.AutoSize = true;
+            this.mLabDeviceModel.ForeColor = System.Drawing.Color.DimGray;
+            this.mLabDeviceModel.Location = new System.Drawing.Point(702, 277);
+            this.mLabDeviceModel.Name = "mLabDeviceModel";
+            this.mLabDeviceModel.Size = new System.Drawing.Size(79, 17);
+            this.mLabDeviceModel.TabIndex = 185;
+            this.mLabDeviceModel.Text = "发卡器型号 : ";
             // 
             // label5
             // 
@@ -473,8 +473,8 @@ namespace dravoro
             this.Controls.Add(this.pictureBox3);
             this.Controls.Add(this.panel5);
             this.Controls.Add(this.pictureBox2);
-            this.Controls.Add(this.mLabReaderVersion);
-            this.Controls.Add(this.mLabReaderID);
+            this.Controls.Add(this.mLabFirmwareName);
+            this.Controls.Add(this.mLabDeviceModel);
             this.Controls.Add(this.label5);
             this.Controls.Add(this.skinPanel1);
             this.Controls.Add(this.mLabParcent);
@@ -495,8 +495,8 @@ namespace dravoro
             this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.Name = "UpgradeForm";
             this.Text = "UpgradeForm";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.UpdateICPForm_FormClosing);
-            this.Load += new System.EventHandler(this.UpdateICPForm_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.UpgradeForm_FormClosing);
+            this.Load += new System.EventHandler(this.UpgradeForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
@@ -515,8 +515,8 @@ namespace dravoro
         private System.Windows.Forms.PictureBox pictureBox3;
         private System.Windows.Forms.Panel panel5;
         private System.Windows.Forms.PictureBox pictureBox2;
-        private System.Windows.Forms.Label mLabReaderVersion;
-        private System.Windows.Forms.Label mLabReaderID;
+        private System.Windows.Forms.Label mLabFirmwareName;
+        private System.Windows.Forms.Label mLabDeviceModel;
         private System.Windows.Forms.Label label5;
         private CCWin.SkinControl.SkinPanel skinPanel1;
         private System.Windows.Forms.Label mLabParcent;

@@ -21,11 +21,8 @@ namespace dravoro
             public uint uCodeFileSize; //文件大小
             public uint uCodeFileCheckSum; //文件校验和
             public byte[] cFileBuffer; //数据
-            /// <summary>
-            /// fileName receives the full path and filePath the name without its extension.
-            /// </summary>
-            public String fileName; //文件全路径
-            public String filePath; //文件名
+            public String filePath; //文件全路径
+            public String fileName; //文件名
         }
 
 
@@ -36,11 +33,11 @@ namespace dravoro
         private static uint MAX_BIN_FILE_SIZE = 2032 * 1024; // byte    //最大BIN文件大小                  
 
         /// <summary>
-        /// mStopScan stays true while an upgrade thread should keep running; the stop button,
-        /// StopAutoIcp and form closing clear it. mIsClosing stops worker threads from invoking
+        /// mIsUpgrading stays true while an upgrade thread should keep running; the stop
+        /// button, StopAutoIcp and form closing clear it. mIsClosing stops worker threads from invoking
         /// onto a closing form.
         /// </summary>
-        bool mIsOpenFile = false, mStopScan = false, mIsClosing = false; //是否已经打开了文件,是否停止扫描， 是否正在关闭界面
+        bool mIsOpenFile = false, mIsUpgrading = false, mIsClosing = false; //是否已经打开了文件,是否正在升级， 是否正在关闭界面
 
         delegate void DelegateAppendTextBin(string appendString);
 
@@ -52,7 +49,7 @@ namespace dravoro
         HexorBinFileInformationBean mHexorBinFileInformation = new HexorBinFileInformationBean();
 
         /// <summary>
-        /// Guards mStopScan and mIsClosing between the UI thread and worker threads.
+        /// Guards mIsUpgrading and mIsClosing between the UI thread and worker threads.
         /// </summary>
         object mLockObject = new object();
         #region   控制显示界面的回调
@@ -79,8 +76,8 @@ namespace dravoro
         void OpenBinorHexFile(object filePath)
         {
             mIsOpenFile = false;
-            mHexorBinFileInformation.fileName = Path.GetFullPath((string)filePath);
-            mHexorBinFileInformation.filePath = Path.GetFileNameWithoutExtension((string)filePath);
+            mHexorBinFileInformation.filePath = Path.GetFullPath((string)filePath);
+            mHexorBinFileInformation.fileName = Path.GetFileNameWithoutExtension((string)filePath);
             // The extension, dot included, is compared case-sensitively with ".hex". Anything else,
             // including ".HEX" or no extension, is read as BIN.
             if (Path.GetExtension((string)filePath).Equals(".hex"))
@@ -118,14 +115,14 @@ namespace dravoro
             uint i = 0, j = 0, x = 0;
             byte[] asciiData = new byte[2];
             string finalString = "";
-            string line = "", lineAscii = "", lineAsciiResult = "", tempAscii = "";
+            string line = "", lineAscii = "", byteHex = "", tempAscii = "";
 
             x = hexorBinFileInformation.uCodeFileStartAddr;
             line = String.Format("{0:X4}", x).PadLeft(8, '0') + " :   ";                                 //行号 + 冒号
             lineAscii = " ;   ";                                                                        //分号
             for (j = 0; j < hexorBinFileInformation.uCodeFileSize; j++)
             {
-                lineAsciiResult = String.Format("{0:X2}", hexorBinFileInformation.cFileBuffer[j]).PadLeft(2, '0') + " ";
+                byteHex = String.Format("{0:X2}", hexorBinFileInformation.cFileBuffer[j]).PadLeft(2, '0') + " ";
                 if (hexorBinFileInformation.cFileBuffer[j] < 0x7F && hexorBinFileInformation.cFileBuffer[j] > 0x1F)
                 {
                     asciiData[0] = hexorBinFileInformation.cFileBuffer[j];//拼尾数据 
@@ -136,7 +133,7 @@ namespace dravoro
                 {
                     tempAscii = ".";
                 }
-                line += lineAsciiResult;                    //数据位
+                line += byteHex;                    //数据位
                 lineAscii += tempAscii;             //ASCII字符位
                 if (((j + 1) % 16 == 0) || (j == hexorBinFileInformation.uCodeFileSize - 1))//如果加载完成 并且 不满16字节的话 
                 {
@@ -214,8 +211,8 @@ namespace dravoro
                 // decimal fraction: 5000 bytes shows as "4.904 K byte".
                 mTextFileSize.Text = (mHexorBinFileInformation.uCodeFileSize / 1024).ToString() + "." + (mHexorBinFileInformation.uCodeFileSize % 1024).ToString() + " K byte";
                 mTextStartAddr.Text = "0x" + String.Format("{0:X4}", mHexorBinFileInformation.uCodeFileStartAddr).PadLeft(4, '0');
-                mLabReaderVersion.Text = "固件名 :  " + mHexorBinFileInformation.filePath;
-                mTextFileName.Text = mHexorBinFileInformation.fileName;
+                mLabFirmwareName.Text = "固件名 :  " + mHexorBinFileInformation.fileName;
+                mTextFileName.Text = mHexorBinFileInformation.filePath;
                 mRichTextBin.Clear();
             }
         }
@@ -296,11 +293,11 @@ namespace dravoro
 
             uint byteCount = 0; //当行字节数
             uint byteAddress = 0; //当行地址
-            uint addrField = 0; //地址段
+            uint recordType = 0; //记录类型
             uint extendData = 0; //扩展地址
             uint addrStart = 0; //起始地址
             uint addrEnd = 0; //末尾地址
-            uint tmpAddrEnd = 0; //临时地址末尾
+            uint lastRecordLength = 0; //最后一行数据长度
             char[] charData = null;
 
             FileStream fileStreamHex = null;
@@ -330,8 +327,8 @@ namespace dravoro
                 // 3–6 and the type in 7–8.
                 byteCount = HexStringtoDec(charData, 1, 2);
                 byteAddress = HexStringtoDec(charData, 3, 4);
-                addrField = HexStringtoDec(charData, 7, 2);
-                switch (addrField)
+                recordType = HexStringtoDec(charData, 7, 2);
+                switch (recordType)
                 {
                     case 0x00:   //数据段
                         {
@@ -347,15 +344,15 @@ namespace dravoro
                                 // extendData 0x0800 with record address 0x1234 gives 0x08001234.
                                 byteAddress = (extendData << 16) + byteAddress;
                             }
-                            // The first data record seeds both bounds. After that, tmpAddrEnd
-                            // always holds the length of the record with the highest start
-                            // address.
+                            // The first data record seeds both bounds. After that,
+                            // lastRecordLength always holds the length of the record with the
+                            // highest start address.
                             if (start)
                             {
                                 start = false;
                                 addrStart = byteAddress;
                                 addrEnd = byteAddress;
-                                tmpAddrEnd = byteCount;
+                                lastRecordLength = byteCount;
                             }
                             if (byteAddress < addrStart)
                             {
@@ -364,7 +361,7 @@ namespace dravoro
                             if (byteAddress > addrEnd)
                             {
                                 addrEnd = byteAddress;
-                                tmpAddrEnd = byteCount;
+                                lastRecordLength = byteCount;
                             }
                         }
                         break;
@@ -394,7 +391,7 @@ namespace dravoro
             // Image size runs from the lowest record start to the end of the record with the
             // highest start. Records at 0x08000000 and 0x08000FF0, the last holding 16 bytes, give
             // 0xFF0 + 16 = 0x1000 (4096) bytes.
-            mHexorBinFileInformation.uCodeFileSize = addrEnd - addrStart + tmpAddrEnd;//文件实际大小=末尾地址-起始地址+最后一行数据长度
+            mHexorBinFileInformation.uCodeFileSize = addrEnd - addrStart + lastRecordLength;//文件实际大小=末尾地址-起始地址+最后一行数据长度
             mHexorBinFileInformation.cFileBuffer = mBinFileData;
             Array.Clear(mBinFileData, 0, mBinFileData.Length);
 
@@ -417,15 +414,15 @@ namespace dravoro
                 }
                 byteCount = HexStringtoDec(charData, 1, 2);
                 byteAddress = HexStringtoDec(charData, 3, 4);
-                addrField = HexStringtoDec(charData, 7, 2);
-                switch (addrField)
+                recordType = HexStringtoDec(charData, 7, 2);
+                switch (recordType)
                 {
                     case 0x00:   //数据段
                         {
                             // The record checksum starts with the count, both address bytes and
                             // the type. It uses the 16-bit address as read, before the extended
                             // base is added below.
-                            mDataSum = (byte)((byte)byteCount + (byte)(byteAddress >> 8) + (byte)byteAddress + (byte)addrField);
+                            mDataSum = (byte)((byte)byteCount + (byte)(byteAddress >> 8) + (byte)byteAddress + (byte)recordType);
                             if (addrFlag == 0x02)
                             {
                                 byteAddress = (extendData << 4) + byteAddress;
@@ -525,7 +522,7 @@ namespace dravoro
         /// <summary>
         /// Adds length bytes from start into a uint.
         /// </summary>
-        uint CheckSum(byte[] inputStream, uint start, uint length)
+        uint CheckSum(byte[] data, uint start, uint length)
         {
             uint i = 0;
             uint checksum = 0;
@@ -533,20 +530,20 @@ namespace dravoro
             checksum = 0;
             for (i = 0; i < length; i++)
             {
-                checksum += inputStream[start + i];
+                checksum += data[start + i];
             }
             return checksum;
         }
         #endregion
 
         #region 计算数据校验
-        uint CheckSumData(byte[] inputStream, uint length)
+        uint CheckSumData(byte[] data, uint length)
         {
             uint i = 0;
             uint checksum = 0;
 
             // A null buffer yields 0 rather than throwing.
-            if (null == inputStream)
+            if (null == data)
             {
                 return 0;
             }
@@ -554,7 +551,7 @@ namespace dravoro
             checksum = 0;
             for (i = 0; i < length; i++)
             {
-                checksum += inputStream[i];
+                checksum += data[i];
             }
             return checksum;
         }
@@ -567,10 +564,10 @@ namespace dravoro
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void UpdateICPForm_Load(object sender, EventArgs e)
+        private void UpgradeForm_Load(object sender, EventArgs e)
         {
             mLabParcent.Text = "";
-            mLabReaderID.Text = "设备型号 : " + dravoro.Properties.Resources.mStrName;
+            mLabDeviceModel.Text = "设备型号 : " + dravoro.Properties.Resources.mStrName;
             this.Text = dravoro.Properties.Resources.mStrName + "升级工具";
 
             mLabParcent.Visible = false ;
@@ -606,14 +603,15 @@ namespace dravoro
         /// <param name="e"></param>
         private void mBtnStartICP_MouseUp(object sender, MouseEventArgs e)
         {
-            // Toggles between starting and stopping. mStopScan is flipped under mLockObject, the
-            // same lock the worker polls, and the progress bar is reset afterwards in both cases.
+            // Toggles between starting and stopping. mIsUpgrading is flipped under mLockObject,
+            // the same lock the worker polls, and the progress bar is reset afterwards in both
+            // cases.
             lock (mLockObject)
             {
 
-                if (mStopScan)  //正在扫描
+                if (mIsUpgrading)  //正在升级
                 {
-                    mStopScan = false;
+                    mIsUpgrading = false;
                     mBtnStartICP.Text = "开 始 升 级";
                     mBtnStartICP.ForeColor = Color.White;
                     mRolbar.Hide();
@@ -634,7 +632,7 @@ namespace dravoro
                     mRolbar.StartRolling();
                     mProgressBar.Visible = true;
                     mLabParcent.Visible = true;
-                    mStopScan = true;
+                    mIsUpgrading = true;
                     mBtnStartICP.Text = "停 止 升 级";
                     mBtnStartICP.ForeColor = Color.Red;
                     mBtnOpenFile.Enabled = false;
@@ -660,7 +658,7 @@ namespace dravoro
         void StartICPThread()
         {
             // Runs on a worker thread. Every UI change goes through the Invoke-based helpers, and
-            // mStopScan is read only under mLockObject.
+            // mIsUpgrading is read only under mLockObject.
             bool isNewDevice = false; //是否为新型读卡器标识
             string str = "";
             int ret = 0;
@@ -669,7 +667,7 @@ namespace dravoro
             // These 255-byte buffers hold replies and outgoing chunks; xLen is also passed on as a
             // byte, 0xFF.
             int xLen = 0xFF; //数据缓存区
-            int xLen2;
+            int leftLen;
             int i, len, hasRw = 0;
             byte[] xData = new byte[xLen];
             byte[] writeData = new byte[xLen];
@@ -694,9 +692,9 @@ namespace dravoro
                 }
                 lock(mLockObject)
                 {
-                    // The stop button has already reset the controls when it cleared mStopScan, so
-                    // the thread just leaves.
-                    if (!mStopScan)//手动设置停止扫描
+                    // The stop button has already reset the controls when it cleared
+                    // mIsUpgrading, so the thread just leaves.
+                    if (!mIsUpgrading)//手动设置停止扫描
                     {
                         WriteLogcat("停止扫描 ... ...", 1);
                         return;
@@ -726,7 +724,7 @@ namespace dravoro
                 ShowRollingBar(false);
 
                 int icpLoop;
-                byte[] versionStr = null;   //保存B000版本号
+                byte[] versionBytes = null;   //保存B000版本号
                 bool isNeedSwitch = false;  //是否需要切换固件升级模式
 
                 // Makes up to 15 attempts. Each one tries HostConnectModule first and then
@@ -739,11 +737,11 @@ namespace dravoro
                         isNeedSwitch = true;
                         break;
                     }
-                    // The reply length comes back in n, and versionStr keeps just those bytes.
+                    // The reply length comes back in n, and versionBytes keeps just those bytes.
                     ret = UpdateHelper.GetBootladerVersion(0, ref xData[0], ref n, (byte)xLen);
                     if (ret == UsbHidHelper.DEVICE_ERROR_OK)
                     {
-                        versionStr = Utils.GetSubArray(xData, 0, n);
+                        versionBytes = Utils.GetSubArray(xData, 0, n);
                         isNeedSwitch = false;
                         break;
                     }
@@ -850,7 +848,7 @@ namespace dravoro
                         }
                         lock(mLockObject)
                         {
-                            if (!mStopScan)//手动设置停止扫描
+                            if (!mIsUpgrading)//手动设置停止扫描
                             {
                                 WriteLogcat("停止升级 ... ...", 1);
                                 return;
@@ -885,7 +883,7 @@ namespace dravoro
                     /**
                     *  老Bootloader升级
                     *  */
-                    string vString = System.Text.Encoding.Default.GetString(versionStr); //获取B000版本号
+                    string vString = System.Text.Encoding.Default.GetString(versionBytes); //获取B000版本号
                     // This path erases the flash, writes it in chunks, verifies it by checksum,
                     // switches to the application and waits for the device to return.
                     WriteLogcat("设备进入升级模式成功, Bootloader 版本号 " + vString, 0);
@@ -920,18 +918,18 @@ namespace dravoro
                     // what is left. Each chunk is copied into writeData before it is sent.
                     len = 48;//每次写48个字节;
                     lastStep = 0;
-                    xLen2 = (int)mHexorBinFileInformation.uCodeFileSize; //保存bin文件的大小
-                    while (xLen2 > 0) //分批写数据
+                    leftLen = (int)mHexorBinFileInformation.uCodeFileSize; //保存bin文件的大小
+                    while (leftLen > 0) //分批写数据
                     {
-                        if (xLen2 >= len)//剩余大小超过单次写入大小
+                        if (leftLen >= len)//剩余大小超过单次写入大小
                         {
                             n = (byte)len;//48 字节
-                            xLen2 -= n;
+                            leftLen -= n;
                         }
                         else           //剩余大小不超过单次写入大小
                         {
-                            n = (byte)xLen2;
-                            xLen2 = 0;
+                            n = (byte)leftLen;
+                            leftLen = 0;
                         }
                         for (i = 0; i < n; i++)//将文件数据赋予中间数组
                         {
@@ -964,7 +962,7 @@ namespace dravoro
                         }
                         lock(mLockObject)
                         {
-                            if (!mStopScan)//手动设置停止扫描
+                            if (!mIsUpgrading)//手动设置停止扫描
                             {
                                 WriteLogcat("停止升级 ... ...", 1);
                                 return;
@@ -1069,11 +1067,11 @@ namespace dravoro
             }
             else
             {
-                // Runs on the UI thread. mStopScan is cleared here as well, so a finished or
+                // Runs on the UI thread. mIsUpgrading is cleared here as well, so a finished or
                 // failed worker leaves the start button ready.
                 lock(mLockObject)
                 {
-                    mStopScan = false;
+                    mIsUpgrading = false;
                     mBtnOpenFile.Enabled = true;
                     mBtnStartICP.Text = "开 始 升 级";
                     mBtnStartICP.ForeColor = System.Drawing.Color.White;
@@ -1206,14 +1204,14 @@ namespace dravoro
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void UpdateICPForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void UpgradeForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             lock (mLockObject)
             {
 
-                // Clearing mStopScan makes a running worker leave at its next check. mIsClosing
+                // Clearing mIsUpgrading makes a running worker leave at its next check. mIsClosing
                 // keeps its UI calls from invoking onto the closing form.
-                mStopScan = false;  //停止升级线程升级
+                mIsUpgrading = false;  //停止升级线程升级
                 mIsClosing = true;  //正在关闭界面
             }
             // A short pause that gives the worker a chance to see the flags before the form goes

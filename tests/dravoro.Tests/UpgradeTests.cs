@@ -131,7 +131,7 @@ namespace dravoro.Tests
             Assert.Equal("1.20 K byte", Text(page, "mTextFileSize"));
             Assert.Equal("0x0000", Text(page, "mTextStartAddr"));
             Assert.Equal(path, Text(page, "mTextFileName"));
-            Assert.EndsWith(" app", Get<Label>(page, "mLabReaderVersion").Text);
+            Assert.EndsWith(" app", Get<Label>(page, "mLabFirmwareName").Text);
             string dump = Get<RichTextBox>(page, "mRichTextBin").Text;
             Assert.StartsWith("00000000 :   41 42 43 44 45 46 47 48 49 4A 4B 4C 4D 4E 4F 50  ;   ABCDEFGHIJKLMNOP", dump);
             Assert.Contains("00000010 :   51 52 53 54 00 ", dump);
@@ -217,7 +217,7 @@ namespace dravoro.Tests
         {
             UpgradeForm page = OpenPage(out MainForm main);
             Assert.Equal(new[] { "请打开Hex或者Bin文件 ！" }, MessageBoxes(() => Click(page, "mBtnStartICP_MouseUp")));
-            Assert.False(Get<bool>(page, "mStopScan"));
+            Assert.False(Get<bool>(page, "mIsUpgrading"));
             main.Close();
         }
 
@@ -270,7 +270,7 @@ namespace dravoro.Tests
             Label percent = Get<Label>(page, "mLabParcent");
             percent.TextChanged += delegate
             {
-                if (int.TryParse(percent.Text.TrimEnd('%'), out int step) && step > 5 && step < 95 && Get<bool>(page, "mStopScan"))
+                if (int.TryParse(percent.Text.TrimEnd('%'), out int step) && step > 5 && step < 95 && Get<bool>(page, "mIsUpgrading"))
                 {
                     midway();
                 }
@@ -318,7 +318,7 @@ namespace dravoro.Tests
             StartUpgrade(page, () => Call(main, "skinPictureBox8_Click", main, EventArgs.Empty));
             // The page's FormClosing stops the worker and keeps it from invoking onto the page.
             PumpUntil(() => Get<bool>(page, "mIsClosing"));
-            Assert.False(Get<bool>(page, "mStopScan"));
+            Assert.False(Get<bool>(page, "mIsUpgrading"));
         }
     }
 }
