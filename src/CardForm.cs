@@ -33,7 +33,7 @@ namespace dravoro
         /// </summary>
         /// <param name="sender">the object which is produced this event</param>
         /// <param name="e">event arguments</param>
-        private void ISO15693Form_Load(object sender, System.EventArgs e)
+        private void CardForm_Load(object sender, System.EventArgs e)
         {
             int i;
 
@@ -912,7 +912,7 @@ namespace dravoro
             this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.Name = "CardForm";
             this.Text = "CardForm";
-            this.Load += new System.EventHandler(this.ISO15693Form_Load);
+            this.Load += new System.EventHandler(this.CardForm_Load);
             this.skinPanel2.ResumeLayout(false);
             this.skinPanel2.PerformLayout();
             this.skinPanel3.ResumeLayout(false);

@@ -406,10 +406,10 @@ namespace dravoro
 				mEF_02.CpuContentFileID = new byte[2];
 				mEF_02.CpuContentKey = new byte[16];
 				mEF_02.MfContentKey = new byte[6];
-				byte[] des = IntptrHelper<EF_02>.StructToBytes(mEF_02);
+				byte[] bytes = IntptrHelper<EF_02>.StructToBytes(mEF_02);
 				// XOR of the first 68 serialized bytes, taken before CheckSum is assigned. The 68
 				// must follow any change to EF_02's layout.
-				mEF_02.CheckSum = _bcc(des, 0, 68);
+				mEF_02.CheckSum = _bcc(bytes, 0, 68);
 
 				mEF_03.pType = (byte)this.mComCfgSelect.SelectedIndex;
 				mEF_03.muCode = new byte[8];
@@ -421,10 +421,10 @@ namespace dravoro
 				{
 					throw new Exception("厂商密钥输入错误，请输入16进制数字！");
 				}
-				des = IntptrHelper<EF_03>.StructToBytes(mEF_03);
+				bytes = IntptrHelper<EF_03>.StructToBytes(mEF_03);
 				// XOR over every byte but the last. The last serialized byte is left out of its
 				// own checksum.
-				mEF_03.bcc = _bcc(des, 0, des.Length - 1);
+				mEF_03.bcc = _bcc(bytes, 0, bytes.Length - 1);
 
 				if (this.ch_WithMuKey.Checked)
 				{
@@ -445,8 +445,8 @@ namespace dravoro
 				{
 					throw new Exception("客户密钥输入错误，请输入16进制数字！");
 				}
-				des = IntptrHelper<EF_04>.StructToBytes(mEF_04);
-				mEF_04.bcc = _bcc(des, 0, des.Length - 1);
+				bytes = IntptrHelper<EF_04>.StructToBytes(mEF_04);
+				mEF_04.bcc = _bcc(bytes, 0, bytes.Length - 1);
 
 				if (this.ch_WithUserKey.Checked)
 				{

@@ -51,11 +51,11 @@ namespace dravoro
             // Index 0 is the placeholder, so adding 8 maps index 1 to block 9 and index 11 to
             // block 19.
             int iValue = mCommStartWriteBlock.SelectedIndex + 8;
-            byte[] block = null;
+            byte[] data = null;
             try
             {
                 string[] stringArray = Utils.StringToStringArray(mTextWriteBlock.Text.Trim(), 2);
-                block = Utils.StringArrayToByteArray(stringArray, stringArray.Length);
+                data = Utils.StringArrayToByteArray(stringArray, stringArray.Length);
             }
             catch (Exception ex)
             {
@@ -65,7 +65,7 @@ namespace dravoro
             mWriteBlock = (byte)iValue;
             // The worker thread reads this shared buffer and mWriteBlock, so both are filled
             // before the thread starts.
-            Array.Copy(block, 0, mWriteStream, 0, 4);
+            Array.Copy(data, 0, mWriteStream, 0, 4);
             // Set before the thread starts, so a second click that comes first is ignored.
             lock (mLockObject)
             {

@@ -171,18 +171,18 @@ namespace dravoro
         private void CreateUserCardThread()
         {
             int result = 0;
-            byte[] KeyVersionList = new byte[255];
-            byte KeyVersionCount = 0;
+            byte[] ICPSAMResult = new byte[255];
+            byte ICPSAMResultLength = 0;
 
             // STEP 1: 更新UID
             try
             {
                 result = 0;
-                KeyVersionList = new byte[255];
-                KeyVersionCount = 0;
+                ICPSAMResult = new byte[255];
+                ICPSAMResultLength = 0;
 
                 // 复位PSAM     ----------------------------------------
-                result = UsbHidHelper.PsamCpuReset(mAddr, ref KeyVersionList[0], ref KeyVersionCount, 255);
+                result = UsbHidHelper.PsamCpuReset(mAddr, ref ICPSAMResult[0], ref ICPSAMResultLength, 255);
                 // A failed reset means no authentication card answered, and nothing is written to
                 // the card.
                 if (result != UsbHidHelper.DEVICE_ERROR_OK)
@@ -665,7 +665,7 @@ namespace dravoro
         private void AutoWriteCardThread()
         {
             int result = 0;
-            byte bufferLength = 0, snLength = 0;
+            byte bufferLength = 0, category = 0;
             byte[] buffer = new byte[255];
             byte[] sn = new byte[32];
 
@@ -689,7 +689,7 @@ namespace dravoro
                         if (!mIsAuto) break; // 退出
                     }
 
-                    result = UsbHidHelper.GetModuleSupportCardUID(mAddr, ref buffer[0], ref bufferLength, ref snLength, 255);
+                    result = UsbHidHelper.GetModuleSupportCardUID(mAddr, ref buffer[0], ref bufferLength, ref category, 255);
                     if (result != UsbHidHelper.DEVICE_ERROR_OK)
                     {
                         // An unplugged device ends the loop. Any other error is treated as no card

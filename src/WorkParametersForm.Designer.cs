@@ -416,7 +416,7 @@ namespace dravoro
             this.mCBtn15693.TabIndex = 121;
             this.mCBtn15693.Text = "G1 卡号";
             this.mCBtn15693.UseVisualStyleBackColor = true;
-            this.mCBtn15693.Click += new System.EventHandler(this.mCBtnMifarePlus_Click);
+            this.mCBtn15693.Click += new System.EventHandler(this.mCBtn15693_Click);
             // 
             // panel2
             // 

@@ -118,7 +118,7 @@ namespace dravoro
         /// Only mCBtn15693 is handled. Outputting the G1 number forces G1 content off and locks
         /// both content panels.
         /// </summary>
-        private void mCBtnMifarePlus_Click(object sender, EventArgs e)
+        private void mCBtn15693_Click(object sender, EventArgs e)
         {
             if (sender == mCBtn15693)
             {
@@ -387,7 +387,7 @@ namespace dravoro
                     mCBtn15693.Checked = false;
                 }
                 // The handler only acts when the sender is mCBtn15693.
-                mCBtnMifarePlus_Click(mCBtn15693,null);
+                mCBtn15693_Click(mCBtn15693,null);
                 mCom15693Order.SelectedIndex = parameters[5];
                 mCom15693StartByte.SelectedIndex = parameters[6];
 
