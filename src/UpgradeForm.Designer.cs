@@ -22,7 +22,7 @@ namespace dravoro
             this.mBtnOpenFile = new CCWin.SkinControl.SkinButton();
             this.mTextStartAddr = new CCWin.SkinControl.SkinTextBox();
             this.mTextFileSize = new CCWin.SkinControl.SkinTextBox();
-            this.mTextFileName = new CCWin.SkinControl.SkinTextBox();
+            this.mTextFilePath = new CCWin.SkinControl.SkinTextBox();
             this.mRolbar = new CCWin.SkinControl.SkinRollingBar();
             this.pictureBox4 = new System.Windows.Forms.PictureBox();
             this.pictureBox3 = new System.Windows.Forms.PictureBox();
@@ -169,47 +169,47 @@ namespace dravoro
             this.mTextFileSize.WaterText = "文件信息";
             this.mTextFileSize.WordWrap = true;
             // 
-            // mTextFileName
+            // mTextFilePath
             // 
-            this.mTextFileName.BackColor = System.Drawing.Color.Gainsboro;
-            this.mTextFileName.DownBack = null;
-            this.mTextFileName.Icon = null;
-            this.mTextFileName.IconIsButton = false;
-            this.mTextFileName.IconMouseState = CCWin.SkinClass.ControlState.Normal;
-            this.mTextFileName.IsPasswordChat = '\0';
-            this.mTextFileName.IsSystemPasswordChar = false;
-            this.mTextFileName.Lines = new string[0];
-            this.mTextFileName.Location = new System.Drawing.Point(127, 69);
-            this.mTextFileName.Margin = new System.Windows.Forms.Padding(0);
-            this.mTextFileName.MaxLength = 32767;
-            this.mTextFileName.MinimumSize = new System.Drawing.Size(28, 28);
-            this.mTextFileName.MouseBack = null;
-            this.mTextFileName.MouseState = CCWin.SkinClass.ControlState.Normal;
-            this.mTextFileName.Multiline = false;
-            this.mTextFileName.Name = "mTextFileName";
-            this.mTextFileName.NormlBack = null;
-            this.mTextFileName.Padding = new System.Windows.Forms.Padding(5);
-            this.mTextFileName.ReadOnly = false;
-            this.mTextFileName.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.mTextFileName.Size = new System.Drawing.Size(536, 28);
+            this.mTextFilePath.BackColor = System.Drawing.Color.Gainsboro;
+            this.mTextFilePath.DownBack = null;
+            this.mTextFilePath.Icon = null;
+            this.mTextFilePath.IconIsButton = false;
+            this.mTextFilePath.IconMouseState = CCWin.SkinClass.ControlState.Normal;
+            this.mTextFilePath.IsPasswordChat = '\0';
+            this.mTextFilePath.IsSystemPasswordChar = false;
+            this.mTextFilePath.Lines = new string[0];
+            this.mTextFilePath.Location = new System.Drawing.Point(127, 69);
+            this.mTextFilePath.Margin = new System.Windows.Forms.Padding(0);
+            this.mTextFilePath.MaxLength = 32767;
+            this.mTextFilePath.MinimumSize = new System.Drawing.Size(28, 28);
+            this.mTextFilePath.MouseBack = null;
+            this.mTextFilePath.MouseState = CCWin.SkinClass.ControlState.Normal;
+            this.mTextFilePath.Multiline = false;
+            this.mTextFilePath.Name = "mTextFilePath";
+            this.mTextFilePath.NormlBack = null;
+            this.mTextFilePath.Padding = new System.Windows.Forms.Padding(5);
+            this.mTextFilePath.ReadOnly = false;
+            this.mTextFilePath.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.mTextFilePath.Size = new System.Drawing.Size(536, 28);
             // 
             // 
             // 
-            this.mTextFileName.SkinTxt.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.mTextFileName.SkinTxt.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.mTextFileName.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.mTextFileName.SkinTxt.ForeColor = System.Drawing.Color.DimGray;
-            this.mTextFileName.SkinTxt.Location = new System.Drawing.Point(5, 5);
-            this.mTextFileName.SkinTxt.Name = "BaseText";
-            this.mTextFileName.SkinTxt.Size = new System.Drawing.Size(526, 16);
-            this.mTextFileName.SkinTxt.TabIndex = 0;
-            this.mTextFileName.SkinTxt.WaterColor = System.Drawing.Color.LightGray;
-            this.mTextFileName.SkinTxt.WaterText = "文件信息";
-            this.mTextFileName.TabIndex = 194;
-            this.mTextFileName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.mTextFileName.WaterColor = System.Drawing.Color.LightGray;
-            this.mTextFileName.WaterText = "文件信息";
-            this.mTextFileName.WordWrap = true;
+            this.mTextFilePath.SkinTxt.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.mTextFilePath.SkinTxt.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mTextFilePath.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.mTextFilePath.SkinTxt.ForeColor = System.Drawing.Color.DimGray;
+            this.mTextFilePath.SkinTxt.Location = new System.Drawing.Point(5, 5);
+            this.mTextFilePath.SkinTxt.Name = "BaseText";
+            this.mTextFilePath.SkinTxt.Size = new System.Drawing.Size(526, 16);
+            this.mTextFilePath.SkinTxt.TabIndex = 0;
+            this.mTextFilePath.SkinTxt.WaterColor = System.Drawing.Color.LightGray;
+            this.mTextFilePath.SkinTxt.WaterText = "文件信息";
+            this.mTextFilePath.TabIndex = 194;
+            this.mTextFilePath.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.mTextFilePath.WaterColor = System.Drawing.Color.LightGray;
+            this.mTextFilePath.WaterText = "文件信息";
+            this.mTextFilePath.WordWrap = true;
             // 
             // mRolbar
             // 
@@ -467,7 +467,7 @@ namespace dravoro
             this.Controls.Add(this.mBtnOpenFile);
             this.Controls.Add(this.mTextStartAddr);
             this.Controls.Add(this.mTextFileSize);
-            this.Controls.Add(this.mTextFileName);
+            this.Controls.Add(this.mTextFilePath);
             this.Controls.Add(this.mRolbar);
             this.Controls.Add(this.pictureBox4);
             this.Controls.Add(this.pictureBox3);
@@ -509,7 +509,7 @@ namespace dravoro
         private CCWin.SkinControl.SkinButton mBtnOpenFile;
         private CCWin.SkinControl.SkinTextBox mTextStartAddr;
         private CCWin.SkinControl.SkinTextBox mTextFileSize;
-        private CCWin.SkinControl.SkinTextBox mTextFileName;
+        private CCWin.SkinControl.SkinTextBox mTextFilePath;
         private CCWin.SkinControl.SkinRollingBar mRolbar;
         private System.Windows.Forms.PictureBox pictureBox4;
         private System.Windows.Forms.PictureBox pictureBox3;

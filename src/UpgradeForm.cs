@@ -212,7 +212,7 @@ namespace dravoro
                 mTextFileSize.Text = (mHexorBinFileInformation.uCodeFileSize / 1024).ToString() + "." + (mHexorBinFileInformation.uCodeFileSize % 1024).ToString() + " K byte";
                 mTextStartAddr.Text = "0x" + String.Format("{0:X4}", mHexorBinFileInformation.uCodeFileStartAddr).PadLeft(4, '0');
                 mLabFirmwareName.Text = "固件名 :  " + mHexorBinFileInformation.fileName;
-                mTextFileName.Text = mHexorBinFileInformation.filePath;
+                mTextFilePath.Text = mHexorBinFileInformation.filePath;
                 mRichTextBin.Clear();
             }
         }

@@ -130,7 +130,7 @@ namespace dravoro.Tests
             Assert.Empty(Open(page, path));
             Assert.Equal("1.20 K byte", Text(page, "mTextFileSize"));
             Assert.Equal("0x0000", Text(page, "mTextStartAddr"));
-            Assert.Equal(path, Text(page, "mTextFileName"));
+            Assert.Equal(path, Text(page, "mTextFilePath"));
             Assert.EndsWith(" app", Get<Label>(page, "mLabFirmwareName").Text);
             string dump = Get<RichTextBox>(page, "mRichTextBin").Text;
             Assert.StartsWith("00000000 :   41 42 43 44 45 46 47 48 49 4A 4B 4C 4D 4E 4F 50  ;   ABCDEFGHIJKLMNOP", dump);
@@ -160,7 +160,7 @@ namespace dravoro.Tests
             Assert.Empty(Open(page, linear));
             Assert.Equal("0.18 K byte", Text(page, "mTextFileSize"));
             Assert.Equal("0x8000000", Text(page, "mTextStartAddr"));
-            Assert.Equal(linear, Text(page, "mTextFileName"));
+            Assert.Equal(linear, Text(page, "mTextFilePath"));
             Assert.Equal("08000000 :   41 42 43 00 00 00 00 00 00 00 00 00 00 00 00 00  ;   ABC.............\n"
                 + "08000010 :   DE AD " + new string(' ', 42) + " ;   ..\n", Get<RichTextBox>(page, "mRichTextBin").Text.Replace("\r\n", "\n"));
             Assert.True(Get<bool>(page, "mIsOpenFile"));
@@ -199,7 +199,7 @@ namespace dravoro.Tests
                     UpgradeForm page = new UpgradeForm();
                     Assert.Equal(c.Item2, Open(page, c.Item1));
                     Assert.False(Get<bool>(page, "mIsOpenFile"));
-                    Assert.Equal("", Text(page, "mTextFileName"));
+                    Assert.Equal("", Text(page, "mTextFilePath"));
                     page.Dispose();
 
                     // After a good file, the bad one leaves nothing to upgrade.
