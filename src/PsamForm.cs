@@ -44,7 +44,7 @@ namespace dravoro {
 
             int flag = UsbHidHelper.PsamApduTransferSlot(0, slot, apdu_cmd, (byte)apdu_cmd.Length, apdu_res, ref apdu_res_len, apdu_res.Length);
             // Any nonzero code is a failure and the previous response stays shown.
-            if (flag != 0) {
+            if (flag != UsbHidHelper.DEVICE_ERROR_OK) {
                 WriteLogcat("发送APDU指令失败", flag);
                 return;
             }
@@ -78,7 +78,7 @@ namespace dravoro {
             txt_ResetRes.Text = "";
 
             int flag = UsbHidHelper.PsamCpuResetSlot(0, slot, reset_res, ref reset_res_len, 255);
-            if (flag != 0) {
+            if (flag != UsbHidHelper.DEVICE_ERROR_OK) {
                  WriteLogcat("复位失败", flag);
                 return;
             }

@@ -50,7 +50,7 @@ namespace dravoro {
             int apdu_res_len = 0;
 
             int flag = UsbHidHelper.TypeAApduTransfer(0, apdu_cmd, (byte)apdu_cmd.Length, apdu_res, ref apdu_res_len, apdu_res.Length);
-            if (flag != 0) {
+            if (flag != UsbHidHelper.DEVICE_ERROR_OK) {
                 WriteLogcat("发送APDU指令失败", flag);
                 return;
             }
